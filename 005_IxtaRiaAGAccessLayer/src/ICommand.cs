@@ -1,0 +1,10 @@
+namespace IxtaRia.AGAccessLayer
+{
+	/// <summary>
+	/// Unit of work for TaskQueue; a null command stops the worker.
+	/// </summary>
+	public interface ICommand
+	{
+		void Execute();
+	}
+}
