@@ -28,6 +28,11 @@ namespace IxtaRia.DomainModel.Criteria
 
         public virtual HoursNotification Notification { get; set; }
 
+        /// <summary>
+        /// Which engine-hour counter of the AutoGRAPH device: 1 the first, else the second.
+        /// </summary>
+        public virtual int Type { get; set; }
+
         public virtual Double Current
         {
             get { return CurrentInterval + Initial; }
