@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using IxtaRia.DXWinApp.PresentationModels;
 using IxtaRia.DomainModel;
@@ -29,7 +30,7 @@ namespace IxtaRia.DXWinApp.Dialogs
             panelControl1.Visible = checkEditDistanceCriteria.Checked;
             panelControlHours.Visible = checkEditHoursCriteria.Checked;
             technicalConditionBindingSource.DataSource = _technicalConditionPM.SelectedItem;
-            var parameterlist = SettingsManager.Settings.CarParameterList.Where(parameter => parameter.Status == CarParameterStatus.Active).ToList();
+            var parameterlist = SettingsManager.Settings.CarParameterList.Where(parameter => parameter.Status == CarParameterStatus.Constant).ToList();
             bindingSourceCarParameter.DataSource = parameterlist;
             // FirstOrDefault gives Guid.Empty when there are no active parameters, so the lookup
             // starts blank and the IsNotBlank rule applies.
@@ -240,7 +241,7 @@ namespace IxtaRia.DXWinApp.Dialogs
                         {
                             Name = textEditParameterName.Text,
                             Description = memoEdit1.Text,
-                            Status = CarParameterStatus.NotFound,
+                            Status = CarParameterStatus.Optional,
                             Car = _technicalConditionPM.SelectedItem.Car
                         };
                         var oldParameter = _technicalConditionPM.SelectedItem.Parameter;

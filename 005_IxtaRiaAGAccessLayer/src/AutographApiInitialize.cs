@@ -1,0 +1,25 @@
+using System;
+
+namespace IxtaRia.AGAccessLayer
+{
+	public partial class AutographApi
+	{
+		/// <summary>
+		/// Creates the AutoGRAPH automation object and follows its server closing; when it cannot
+		/// be created IsInitialize stays false.
+		/// </summary>
+		private static void Initialize()
+		{
+			try
+			{
+				_autoGraph = new AutoGRAPH.AutoGRAPHAutomation();
+				_autoGraph.OnCloseServer += new AutoGRAPH.IAutoGRAPHAutomationEvents_OnCloseServerEventHandler(OnCloseServer);
+				IsInitialize = true;
+			}
+			catch (Exception)
+			{
+				IsInitialize = false;
+			}
+		}
+	}
+}
