@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using IxtaRia.DomainModel;
 using NHibernate;
 using NHibernate.Engine;
@@ -42,10 +43,10 @@ namespace IxtaRia.Data.Orm.NHibernateLayer.Maps
             return x == null ? 0 : x.GetHashCode();
         }
 
-        public object NullSafeGet(IDataReader dr, string[] names, ISessionImplementor session, object owner)
+        public object NullSafeGet(DbDataReader dr, string[] names, ISessionImplementor session, object owner)
         {
-            var year = NHibernateUtil.Int32.NullSafeGet(dr, names[0]);
-            var num = NHibernateUtil.Int32.NullSafeGet(dr, names[1]);
+            var year = NHibernateUtil.Int32.NullSafeGet(dr, names[0], session);
+            var num = NHibernateUtil.Int32.NullSafeGet(dr, names[1], session);
             // Either column being null yields a null value, not a partial period.
             if (year == null || num == null)
                 return null;
@@ -55,7 +56,7 @@ namespace IxtaRia.Data.Orm.NHibernateLayer.Maps
             return new DecadeDateRange(intyear, intnum);
         }
 
-        public void NullSafeSet(IDbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session)
+        public void NullSafeSet(DbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session)
         {
             // Both parameters must be filled even for null, since the command always holds two
             // slots for this type.

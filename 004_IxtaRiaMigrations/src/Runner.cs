@@ -1,9 +1,9 @@
 using FluentMigrator;
 using FluentMigrator.Runner;
-using FluentMigrator.Runner.Announcers;
 using FluentMigrator.Runner.Initialization;
 using FluentMigrator.Runner.Processors;
-using FluentMigrator.Runner.Processors.Sqlite;
+using Microsoft.Extensions.DependencyInjection;
+using System;
 using System.IO;
 using System.Reflection;
 
@@ -44,16 +44,19 @@ namespace IxtaRia.Migrations
 
         private static MigrationRunner Migrate(string connectionString)
         {
-            // The announcer writes nowhere, so migration output is discarded.
-            var announcer = new TextWriterAnnouncer(s => { });
+            // No logger is added, so migration output is discarded.
             var asm = Assembly.GetExecutingAssembly();
-            // Only classes in this namespace are picked up as migrations.
-            var context = new RunnerContext(announcer) { Namespace = "IxtaRia.Migrations" };
             // PreviewOnly false makes the steps really run against the database.
             var options = new MigrationOptions { PreviewOnly = false, Timeout = 60 };
-            var factory = new SqliteProcessorFactory();
-            var processor = factory.Create(connectionString, announcer, options);
-            var runner = new MigrationRunner(asm, context, processor);
+            var runner = (MigrationRunner)new ServiceCollection()
+                .AddFluentMigratorCore()
+                .ConfigureRunner(rb => rb.AddSQLite().WithGlobalConnectionString(connectionString)
+                    .ScanIn(asm).For.Migrations())
+                // Only classes in this namespace are picked up as migrations.
+                .Configure<TypeFilterOptions>(o => o.Namespace = "IxtaRia.Migrations")
+                .Configure<ProcessorOptions>(o => { o.PreviewOnly = options.PreviewOnly; o.Timeout = TimeSpan.FromSeconds(options.Timeout); })
+                .BuildServiceProvider(false)
+                .GetRequiredService<IMigrationRunner>();
 
             return runner;
         }
@@ -62,9 +65,9 @@ namespace IxtaRia.Migrations
         #region Nested classes
 
         /// <summary>
-        /// Carries the processor options that the SQLite factory takes.
+        /// Carries the processor options that the runner takes.
         /// </summary>
-        public class MigrationOptions : IMigrationProcessorOptions
+        public class MigrationOptions
         {
             public bool PreviewOnly { get; set; }
             public int Timeout { get; set; }
