@@ -157,6 +157,14 @@ namespace IxtaRia.Businesslogic.Services
             return true;
         }
 
+        /// <summary>
+        /// Mileage lists are CarUpdateService's work; this service updates conditions.
+        /// </summary>
+        public Task<bool> UpdateAsync(IEnumerable<MileageForDateRange> carList)
+        {
+            throw new NotSupportedException();
+        }
+
         public async Task UpdateAsync(TechnicalCondition condition)
         {
             var car = condition.Car;
