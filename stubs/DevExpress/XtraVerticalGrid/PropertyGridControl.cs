@@ -36,8 +36,6 @@ namespace DevExpress.XtraVerticalGrid
         private readonly DataGridViewTextBoxColumn _values = new DataGridViewTextBoxColumn { FillWeight = 100 };
         private object _selectedObject;
         private int _updating;
-        private BaseRow _pendingRow;
-        private object _pendingValue;
 
         public PropertyGridControl()
         {
@@ -45,7 +43,6 @@ namespace DevExpress.XtraVerticalGrid
             OptionsBehavior = new PGridOptionsBehavior();
             _captions.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
             _grid.Columns.AddRange(new DataGridViewColumn[] { _captions, _values });
-            _grid.CellValidating += Grid_CellValidating;
             _grid.CellEndEdit += Grid_CellEndEdit;
             Controls.Add(_grid);
         }
@@ -116,36 +113,29 @@ namespace DevExpress.XtraVerticalGrid
             }
         }
 
-        private void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        // After an edit: the text converted to the property's type is written and RowChanged raised; a text that
+        // does not convert is dropped and the property's value shown again.
+        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            _pendingRow = null;
-            if (e.ColumnIndex != 1 || e.RowIndex < 0 || e.RowIndex >= Rows.Count || !_grid.IsCurrentCellInEditMode) return;
-            var text = Convert.ToString(e.FormattedValue);
-            if (text == Convert.ToString(_grid.Rows[e.RowIndex].Cells[1].Value)) return;
+            if (e.ColumnIndex != 1 || e.RowIndex < 0 || e.RowIndex >= Rows.Count) return;
             var row = Rows[e.RowIndex];
             var property = PropertyOf(row);
             if (property == null || property.IsReadOnly) return;
+            var text = Convert.ToString(_grid.Rows[e.RowIndex].Cells[1].Value);
+            if (text == row.Properties.Format.Format(property.GetValue(_selectedObject))) return;
+            object value;
             try
             {
-                _pendingValue = string.IsNullOrWhiteSpace(text) && !property.PropertyType.IsValueType
+                value = string.IsNullOrWhiteSpace(text) && !property.PropertyType.IsValueType
                     ? null
                     : property.Converter.ConvertFromString(text);
-                _pendingRow = row;
             }
             catch (Exception)
             {
-                _grid.CancelEdit();
+                ShowValues();
+                return;
             }
-        }
-
-        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            var row = _pendingRow;
-            _pendingRow = null;
-            if (row == null) return;
-            var property = PropertyOf(row);
-            if (property == null) return;
-            property.SetValue(_selectedObject, _pendingValue);
+            property.SetValue(_selectedObject, value);
             ShowValues();
             RowChanged?.Invoke(this, new RowChangedEventArgs(row));
         }
