@@ -1,11 +1,12 @@
-// Stand-in for the DevExpress suite (not served here) on plain Windows Forms: the option enums of DevExpress.Utils.
+// Stand-in for the DevExpress suite (not served here) on plain Windows Forms: the option enums of DevExpress.Utils
+// (Default: not set).
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { Default, True }
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None }
 
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric }
 }
