@@ -19,8 +19,8 @@ namespace IxtaRia.Data.Orm.NHibernateLayer.Maps
             this.References(x => x.ParentTechnicalCondition).Column("ParentTechnicalConditionId").Access.CamelCaseField(Prefix.Underscore);
             // Shares ParentTechnicalConditionId with the parent reference above, so both ends of
             // the self-link use one column. Cascade.All saves and deletes earlier conditions
-            // together with this one.
-            this.HasMany(x => x.PreviousTechnicalConditions).Not.LazyLoad().Cascade.All().KeyColumn("ParentTechnicalConditionId").Access.CamelCaseField(Prefix.Underscore);
+            // together with this one; they come back oldest first.
+            this.HasMany(x => x.PreviousTechnicalConditions).Not.LazyLoad().Cascade.All().KeyColumn("ParentTechnicalConditionId").OrderBy("UpdateTime").Access.CamelCaseField(Prefix.Underscore);
             // Saving the condition also saves the car, but deleting it leaves the car in place.
             this.References(x => x.Car).Not.LazyLoad().Column("CarID").Cascade.SaveUpdate();
             // Criteria are deleted along with the condition.
