@@ -95,14 +95,19 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // Two panels with a splitter; SplitterPosition is the first panel's width.
+    // Two panels with a splitter; SplitterPosition is the first panel's width, kept when the control is resized.
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         private int _splitterPosition = -1;
 
+        public SplitContainerControl()
+        {
+            FixedPanel = FixedPanel.Panel1;
+        }
+
         public int SplitterPosition
         {
-            get { return SplitterDistance; }
+            get { return _splitterPosition >= 0 ? _splitterPosition : SplitterDistance; }
             set { _splitterPosition = value; ApplyPosition(); }
         }
 
@@ -117,7 +122,10 @@ namespace DevExpress.XtraEditors
         {
             if (_splitterPosition < 0) return;
             if (_splitterPosition >= Panel1MinSize && _splitterPosition <= Width - Panel2MinSize - SplitterWidth)
+            {
                 SplitterDistance = _splitterPosition;
+                _splitterPosition = -1;
+            }
         }
 
         void ISupportInitialize.BeginInit() { }
