@@ -21,7 +21,7 @@ namespace IxtaRia.DXWinApp.Dialogs
         {
             // Every child control implementing IInitialization is initialized on Load, before the
             // user can press OK or Cancel.
-            this.GetControls<Controls.IInitialization>().ToList().ForEach(c => c.Initialize());
+            this.GetControls<Controls.IInitialization>(true).ToList().ForEach(c => c.Initialize());
         }
 
         void InspectionDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)

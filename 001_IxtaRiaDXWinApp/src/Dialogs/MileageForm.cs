@@ -27,7 +27,7 @@ namespace IxtaRia.DXWinApp.Dialogs
         {
             // Initialization runs for list, view and calculate controls alike, including the
             // hidden tab.
-            this.GetControls<IInitialization>().ToList().ForEach(c => c.Initialize());
+            this.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
         }
     }
 }
