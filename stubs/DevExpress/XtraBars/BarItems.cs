@@ -138,7 +138,8 @@ namespace DevExpress.XtraBars
                 view.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
         }
 
-        internal virtual bool ShowsCaptionOnBar { get { return PaintStyle == BarItemPaintStyle.CaptionGlyph; } }
+        // Captions show on bars too (the images here are blank placeholders), unless the item keeps them to menus.
+        internal virtual bool ShowsCaptionOnBar { get { return PaintStyle != BarItemPaintStyle.CaptionInMenu; } }
 
         internal virtual Image GetImage(BarLinkPlace place)
         {
@@ -169,7 +170,7 @@ namespace DevExpress.XtraBars
         public int LargeImageIndex { get { return _largeImageIndex; } set { _largeImageIndex = value; UpdateViews(); } }
         public bool ShowCaptionOnBar { get { return _showCaptionOnBar; } set { _showCaptionOnBar = value; UpdateViews(); } }
 
-        internal override bool ShowsCaptionOnBar { get { return ShowCaptionOnBar && PaintStyle != BarItemPaintStyle.CaptionInMenu; } }
+        internal override bool ShowsCaptionOnBar { get { return ShowCaptionOnBar && base.ShowsCaptionOnBar; } }
 
         internal override Image GetImage(BarLinkPlace place)
         {
@@ -227,7 +228,6 @@ namespace DevExpress.XtraBars
             }
         }
 
-        internal override bool ShowsCaptionOnBar { get { return true; } }
     }
 
     // An item with a drop-down of its own links; Popup is raised each time the drop-down opens.
@@ -264,8 +264,6 @@ namespace DevExpress.XtraBars
             view.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
             return view;
         }
-
-        internal override bool ShowsCaptionOnBar { get { return true; } }
 
         private void RebuildDropDowns()
         {
@@ -316,11 +314,15 @@ namespace DevExpress.XtraBars
         {
             var host = view as ToolStripControlHost;
             if (host == null) { base.UpdateView(view, place); return; }
-            host.Control.Controls.OfType<Label>().First().Text = Caption;
+            var label = host.Control.Controls.OfType<Label>().First();
+            label.Text = Caption;
             host.Enabled = Enabled;
             host.Available = Visibility != BarItemVisibility.Never;
-            host.Width = host.Control.Controls.OfType<Label>().First().PreferredWidth + Width;
-            host.Height = 24;
+            var editor = host.Control.Controls.OfType<BaseEdit>().First();
+            // At least as wide as the editor's parts need.
+            int width = Math.Max(Width, editor.Controls.Cast<Control>().Select(c => Math.Max(c.GetPreferredSize(Size.Empty).Width,
+                c.Controls.Cast<Control>().Sum(k => k.GetPreferredSize(Size.Empty).Width + k.Margin.Horizontal))).DefaultIfEmpty(0).Max());
+            host.Control.MinimumSize = host.Control.Size = host.Size = new Size(label.PreferredWidth + width, 24);
         }
     }
 

@@ -81,6 +81,7 @@ namespace DevExpress.XtraBars
             else if (bar == StatusBar) { strip = new StatusStrip { SizingGrip = false }; place = BarLinkPlace.StatusBar; }
             else { strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden }; place = BarLinkPlace.ToolBar; }
             strip.Text = bar.Text;
+            if (bar.OptionsBar.MultiLine) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             strip.Items.AddRange(BarItem.CreateViews(bar.LinksPersistInfo, place));
             return strip;
         }
@@ -140,9 +141,16 @@ namespace DevExpress.XtraBars
         }
     }
 
-    // The place at the side of the manager's form or control where its bars of that side are shown.
+    // The place at the side of the manager's form or control where its bars of that side are shown; it is as high
+    // as its bars.
     public class BarDockControl : Control
     {
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (Controls.Count > 0 && (Dock == DockStyle.Top || Dock == DockStyle.Bottom))
+                Height = Controls.Cast<Control>().Where(c => c.Visible).Sum(c => c.Height);
+        }
     }
 
     public class Bar
