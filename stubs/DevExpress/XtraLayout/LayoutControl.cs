@@ -67,7 +67,7 @@ namespace DevExpress.XtraLayout
                 if (!keepsHeight) control.Height = height;
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
-                    var textWidth = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
+                    var textWidth = Math.Max(item.TextSize.Width, TextRenderer.MeasureText(item.Text, Font).Width);
                     var label = LabelOf(item);
                     label.Text = item.Text;
                     label.Bounds = new Rectangle(x, y + Math.Max(0, (Math.Min(height, control.Height) - label.PreferredHeight) / 2), textWidth, label.PreferredHeight);

@@ -41,7 +41,9 @@ namespace DevExpress.XtraVerticalGrid
         {
             Rows = new VGridRows(this);
             OptionsBehavior = new PGridOptionsBehavior();
-            _captions.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+            _captions.DefaultCellStyle.BackColor = _captions.DefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Control;
+            _captions.DefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            _grid.BackgroundColor = System.Drawing.SystemColors.Window;
             _grid.Columns.AddRange(new DataGridViewColumn[] { _captions, _values });
             _grid.CellEndEdit += Grid_CellEndEdit;
             Controls.Add(_grid);
