@@ -48,11 +48,14 @@ namespace DevExpress.XtraEditors
             finally { _fromUser = false; }
         }
 
-        // Sets the value without raising anything (the editor's starting value).
+        // Sets the value without raising anything (the editor's starting value); the editor shows it.
         internal void InitValue(object value)
         {
             _editValue = value;
+            OnValueShown();
         }
+
+        protected virtual void OnValueShown() { }
 
         protected virtual void OnEditValueChanged()
         {

@@ -41,6 +41,12 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCheckedChanged(this);
         }
 
+        protected override void OnValueShown()
+        {
+            _shown = Checked;
+            _box.Checked = Checked;
+        }
+
         protected override void OnPropertiesChanged()
         {
             _box.Text = Properties.Caption;

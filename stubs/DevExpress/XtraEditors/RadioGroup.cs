@@ -38,13 +38,18 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged()
         {
+            OnValueShown();
+            base.OnEditValueChanged();
+        }
+
+        protected override void OnValueShown()
+        {
             _showing = true;
             try
             {
                 foreach (var button in _buttons) button.Checked = Equals(button.Tag, EditValue);
             }
             finally { _showing = false; }
-            base.OnEditValueChanged();
         }
     }
 }
