@@ -1,7 +1,10 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using IxtaRia.DXWinApp.Controls;
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
+using IxtaRia.DXWinApp.Utils.Extension;
 using DevExpress.XtraEditors;
 
 namespace IxtaRia.DXWinApp.Dialogs
@@ -15,6 +18,20 @@ namespace IxtaRia.DXWinApp.Dialogs
         public MainSettingForm()
         {
             InitializeComponent();
+        }
+
+        private void MainSettingForm_Load(object sender, EventArgs e)
+        {
+            _carParameterPM = IoC.Resolve<CarParameterPresentationModel>();
+            _notificationSettingPresentationModel = IoC.Resolve<NotificationSettingPresentationModel>();
+            _generalSettingsPresentationModel = IoC.Resolve<GeneralSettingPresentationModel>();
+
+            _carParameterPM.Initialize();
+            _generalSettingsPresentationModel.Init();
+
+            // The tabs' controls take the models prepared above; treeListSetting's nodes, one per
+            // tab page, come from the designer.
+            this.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
         }
 
          private void treeListSetting_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
@@ -48,7 +65,7 @@ namespace IxtaRia.DXWinApp.Dialogs
                 catch (ParameterNameNullOrEmptyException)
                 {
                     XtraMessageBox.Show("Не задано имя параметра", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    treeListSetting.Nodes[1].Selected = true;
+                    treeListSetting.Nodes[2].Selected = true;
                     // Cancelling the close leaves the dialog open so the name can be entered.
                     e.Cancel = true;
                     return;
