@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using IxtaRia.DXWinApp.Controls.Criteria;
 using IxtaRia.DXWinApp.PresentationModels;
 using IxtaRia.DomainModel;
 using DevExpress.XtraEditors;
@@ -46,56 +47,17 @@ namespace IxtaRia.DXWinApp.Dialogs
 
         private void propertyGridTimeCriteria_RowChanged(object sender, RowChangedEventArgs e)
         {
-            // Editing the interval or the initial value recomputes the limit. Editing the limit
-            // recomputes the interval instead, so the three stay consistent.
-            if (e.Row.Properties.FieldName == "Interval")
-            {
-                _technicalConditionPM.ChangeTimeLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "Initial")
-            {
-                _technicalConditionPM.ChangeTimeLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "LimitValue")
-            {
-                _technicalConditionPM.ChangeTimeInterval();
-            }
-            // Reassigning the object makes the grid show the value the model just derived.
-            propertyGridTimeCriteria.SelectedObject = _technicalConditionPM.TimeCriteria;
+            CriterionEditing.Time(_technicalConditionPM).RowChanged(propertyGridTimeCriteria, e);
         }
 
         private void propertyGridDistanceCriteria_RowChanged(object sender, RowChangedEventArgs e)
         {
-            if (e.Row.Properties.FieldName == "Interval")
-            {
-                _technicalConditionPM.ChangeDistanceLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "Initial")
-            {
-                _technicalConditionPM.ChangeDistanceLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "LimitValue")
-            {
-                _technicalConditionPM.ChangeDistanceInterval();
-            }
-            propertyGridDistanceCriteria.SelectedObject = _technicalConditionPM.DistanceCriteria;
+            CriterionEditing.Distance(_technicalConditionPM).RowChanged(propertyGridDistanceCriteria, e);
         }
 
         private void propertyGridHoursCriteria_RowChanged(object sender, RowChangedEventArgs e)
         {
-            if (e.Row.Properties.FieldName == "Interval")
-            {
-                _technicalConditionPM.ChangeHoursLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "Initial")
-            {
-                _technicalConditionPM.ChangeHoursLimitValue();
-            }
-            if (e.Row.Properties.FieldName == "LimitValue")
-            {
-                _technicalConditionPM.ChangeHoursInterval();
-            }
-            propertyGridHoursCriteria.SelectedObject = _technicalConditionPM.HoursCriteria;
+            CriterionEditing.Hours(_technicalConditionPM).RowChanged(propertyGridHoursCriteria, e);
         }
 
         #endregion
@@ -283,29 +245,17 @@ namespace IxtaRia.DXWinApp.Dialogs
         /// <param name="e"></param>
         private void btnDistanceUpdate_Click(object sender, EventArgs e)
         {
-            // Refreshes the distance criterion as of the current local time.
-            _technicalConditionPM.UpdateDistanceCriteria(DateTime.Now);
-            // Begin/EndDataUpdate wrap the reassignment so the grid redraws once with the
-            // refreshed values.
-            propertyGridDistanceCriteria.BeginDataUpdate();
-            propertyGridDistanceCriteria.SelectedObject = _technicalConditionPM.DistanceCriteria;
-            propertyGridDistanceCriteria.EndDataUpdate();
+            CriterionEditing.Distance(_technicalConditionPM).Update(propertyGridDistanceCriteria);
         }
 
         private void btnHoursUpdate_Click(object sender, EventArgs e)
         {
-            _technicalConditionPM.UpdateHoursCriteria(DateTime.Now);
-            propertyGridHoursCriteria.BeginDataUpdate();
-            propertyGridHoursCriteria.SelectedObject = _technicalConditionPM.HoursCriteria;
-            propertyGridHoursCriteria.EndDataUpdate();
+            CriterionEditing.Hours(_technicalConditionPM).Update(propertyGridHoursCriteria);
         }
 
         private void btnTimeUpdate_Click(object sender, EventArgs e)
         {
-            _technicalConditionPM.UpdateTimeCriteria(DateTime.Now);
-            propertyGridTimeCriteria.BeginDataUpdate();
-            propertyGridTimeCriteria.SelectedObject = _technicalConditionPM.TimeCriteria;
-            propertyGridTimeCriteria.EndDataUpdate();
+            CriterionEditing.Time(_technicalConditionPM).Update(propertyGridTimeCriteria);
         }
 
         #endregion
