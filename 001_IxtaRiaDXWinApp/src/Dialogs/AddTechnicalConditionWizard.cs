@@ -90,7 +90,7 @@ namespace IxtaRia.DXWinApp.Dialogs
 
 			// The lookup list is a projection of Templates, so it is rebuilt after every delete or
 			// edit to show the current set.
-			parameterBindingSource.DataSource = _technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name));
+			parameterBindingSource.DataSource = _technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name)).ToList();
 
         }
 
@@ -194,7 +194,7 @@ namespace IxtaRia.DXWinApp.Dialogs
 			 // After deleting, the lookup list is rebuilt before the reload so it no longer offers
 			 // the removed template.
 			 _technicalConditionPM.DeleteTemplate();
-			parameterBindingSource.DataSource = _technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name));
+			parameterBindingSource.DataSource = _technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name)).ToList();
 			LoadTemplate();
 		}
 
@@ -208,7 +208,7 @@ namespace IxtaRia.DXWinApp.Dialogs
 				_technicalConditionPM.SelectedItem = _technicalConditionPM.CurrentTemplate;
 				new EditTechnicalConditionDialog(_technicalConditionPM).ShowDialog();
 				parameterBindingSource.DataSource =
-					_technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name));
+					_technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name)).ToList();
 				LoadTemplate();
 				// Reassigns the captured vehicle to whatever SelectedItem holds after the reload,
 				// so the condition being added stays on its own car and not the template's.
