@@ -409,9 +409,10 @@ namespace IxtaRia.DXWinApp.PresentationModels
             this._hoursCriterionManager.CleanRef();
             _selectedCars = null;
             // In multi-car mode the edited item was never stored, so there is nothing to reload.
-            // The flag stays set.
+            // The model returns to single-car mode, as a save does.
             if (this._createForManyCar)
             {
+                this._createForManyCar = false;
                 return;
             }
             // An item with an empty Id has never been saved. The last item in the list is selected
