@@ -1,4 +1,5 @@
 using IxtaRia.DomainModel;
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
 using DevExpress.XtraBars.Docking;
 using System.IO;
@@ -80,6 +81,14 @@ namespace IxtaRia.DXWinApp
             // Stored SettingsPath and DataBaseFilePath win; these paths are used only while those
             // values are null or empty.
             Settings = new Settings(DefaultSettingsPath, Path.Combine(DefaultSettingsPath, "CarBase.db3"));
+        }
+
+        public static void LoadCarParameters()
+        {
+            // Setting the list raises PropertyChanged, which reloads the car tree.
+            var parameterModel = IoC.Resolve<SimpleParameterModel>();
+            parameterModel.Init();
+            Settings.CarParameterList = parameterModel.Items;
         }
         #endregion Methods
 

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
 using IxtaRia.DomainModel;
 using DevExpress.XtraBars;
@@ -40,6 +41,15 @@ namespace IxtaRia.DXWinApp.Controls
             InitializeComponent();
             // Rows whose ParentId equals Guid.Empty become top-level nodes.
             treeListAutographCar.RootValue = Guid.Empty;
+        }
+
+        public void Initialize()
+        {
+            _autographCarPresentationModel = IoC.Resolve<AutographCarPresentationModel>();
+            _carPresentationModel = IoC.Resolve<CarPresentationModel>();
+
+            _carPresentationModel.PropertyChanged += _carPresentationModel_PropertyChanged;
+            _autographCarPresentationModel.PropertyChanged += _autographCarPresentationModel_PropertyChanged;
         }
 
         void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)

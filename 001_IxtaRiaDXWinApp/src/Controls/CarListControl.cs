@@ -13,6 +13,7 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using IxtaRia.DXWinApp.Dialogs;
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
 using IxtaRia.DXWinApp.Properties;
 
@@ -64,6 +65,30 @@ namespace IxtaRia.DXWinApp.Controls
             // The root node is the record whose parent key is Guid.Empty. The same value marks
             // top-level groups in the menu and drag checks.
             treeListCar.RootValue = Guid.Empty;
+        }
+
+        public void Initialize()
+        {
+            _carPresentationModel = IoC.Resolve<CarPresentationModel>();
+            _autographCarPresentationModel = IoC.Resolve<AutographCarPresentationModel>();
+            _logPresentationModel = IoC.Resolve<LogPresentationModel>();
+            _technicalConditionPresentationModel = IoC.Resolve<TechnicalConditionPresentationModel>();
+
+            _carPresentationModel.PropertyChanged += CarPresentationModel_PropertyChanged;
+            _carPresentationModel.OnLongOperationBegin += CarPresentationModelOnLongOperationBegin;
+            _carPresentationModel.OnLongOperationEnd += CarPresentationModelOnLongOperationEnd;
+            _carPresentationModel.OnCarExist += _carPresentationModel_OnCarExist;
+            _carPresentationModel.OnGroupExist += _carPresentationModel_OnGroupExist;
+            _autographCarPresentationModel.PropertyChanged += _autographCarPresentationModel_PropertyChanged;
+            _logPresentationModel.PropertyChanged += _logPresentationModel_PropertyChanged;
+            _technicalConditionPresentationModel.OnSave += _technicalConditionPresentationModel_Refresh;
+            _technicalConditionPresentationModel.OnDelete += _technicalConditionPresentationModel_Refresh;
+            SettingsManager.Settings.PropertyChanged += CarParameterListPropertyChanged;
+
+            // Nodes are keyed by CarId and hang under the node whose CarId is their ParentId.
+            treeListCar.KeyFieldName = "CarId";
+            treeListCar.ParentFieldName = "ParentId";
+            _carPresentationModel.Initialize();
         }
         #endregion
 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
@@ -38,6 +39,22 @@ namespace IxtaRia.DXWinApp.Controls
         public CheckedCarListControl()
         {
             InitializeComponent();
+        }
+
+        public void Initialize()
+        {
+            _checkedCarPresentationModel = IoC.Resolve<CheckedCarPresentationModel>();
+
+            _checkedCarPresentationModel.PropertyChanged += _checkedCarPresentationModel_PropertyChanged;
+            repositoryItemRadioGroup2.EditValueChanged += repositoryItemRadioGroup2_EditValueChanged;
+            Disposed += CheckedCarListControl_Disposed;
+
+            // The tree is built as CheckedCar passes on its car's CarId and ParentId.
+            treeListCar.KeyFieldName = "CarId";
+            treeListCar.ParentFieldName = "ParentId";
+            treeListCar.RootValue = Guid.Empty;
+            _checkedCarPresentationModel.Init();
+            _checkedCarPresentationModel.ViewTree();
         }
 
         private void CheckedCarListControl_Disposed(object sender, EventArgs e)

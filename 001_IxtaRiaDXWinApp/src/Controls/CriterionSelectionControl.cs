@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
+using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
 
 namespace IxtaRia.DXWinApp.Controls
@@ -18,6 +19,16 @@ namespace IxtaRia.DXWinApp.Controls
         public CriterionSelectionControl()
         {
             InitializeComponent();
+        }
+
+        public void Initialize()
+        {
+            _technicalConditionPM = IoC.Resolve<TechnicalConditionPresentationModel>();
+            // The boxes start as the selected condition has its criteria (EditCriterionDialog); a
+            // box ticked here keeps the criterion the condition already has.
+            checkEditTimeCriteria.Checked = _technicalConditionPM.SelectedItem.IsTimeCriterion;
+            checkEditDistanceCriteria.Checked = _technicalConditionPM.SelectedItem.IsDistanceCriterion;
+            checkEditHoursCriteria.Checked = _technicalConditionPM.SelectedItem.IsHoursCriterion;
         }
 
         /// <summary>

@@ -27,6 +27,16 @@ namespace IxtaRia.DXWinApp.Controls.Settings
             splashScreenManager1 = new SplashScreenManager(null, typeof(WaitForm1), true,true);
         }
 
+        public void Initialize()
+        {
+            _mileagePresentationModel = IoC.Resolve<MileagePresentationModel>();
+            _checkedCarPresentationModel = IoC.Resolve<CheckedCarPresentationModel>();
+
+            _checkedCarPresentationModel.PropertyChanged += _checkedCarPresentationModel_PropertyChanged;
+            Disposed += MileageSettingControl_Disposed;
+            UpdateClearButton();
+        }
+
         private void UpdateClearButton()
         {
             // Groups are skipped so only individual vehicles count toward the cache size, matching

@@ -1,0 +1,8 @@
+namespace IxtaRia.DXWinApp.PresentationModels
+{
+    public enum ViewMode
+    {
+        Tree,
+        List
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IxtaRia.DomainModel;
+using IxtaRia.DXWinApp.Controls;
+using IxtaRia.DXWinApp.PresentationModels;
+using Xunit;
+
+namespace IxtaRia.Tests.UI
+{
+    [Collection("AutographApi")]
+    public class CarTreeTests : IDisposable
+    {
+        private readonly ProgramContainer _program = new ProgramContainer();
+        private readonly CarPresentationModel _cars;
+
+        public CarTreeTests()
+        {
+            _cars = _program.Resolve<CarPresentationModel>();
+            _cars.Initialize();
+        }
+
+        public void Dispose()
+        {
+            _program.Dispose();
+        }
+
+        private Car Find(string name)
+        {
+            return _cars.Items.Single(c => c.Name == name);
+        }
+
+        private Car AddCar(string name, int device, Car parent)
+        {
+            var car = _cars.CreateCar(device);
+            car.Name = name;
+            _cars.SelectedItem = parent;
+            _cars.AddCar(car);
+            return Find(name);
+        }
+
+        private Car AddGroup(string name)
+        {
+            var group = _cars.CreateGroupCar();
+            group.Name = name;
+            _cars.SelectedItem = _cars.RootCar;
+            _cars.SelectedCars = new Car[0];
+            _cars.AddGroup(group);
+            return Find(name);
+        }
+
+        [Fact]
+        public void CarAndGroupAreAddedUnderTheRootAndTheirDuplicatesAreKnown()
+        {
+            var car = AddCar("КАМАЗ", 1001, _cars.RootCar);
+            var group = AddGroup("Грузовые");
+
+            Assert.Equal(_cars.RootCar.CarId, car.ParentId);
+            Assert.Equal(1001, car.CarDevice);
+            Assert.Equal(_cars.RootCar.CarId, group.ParentId);
+            Assert.True(_cars.IsCarExist(_cars.CreateCar(1001)));
+            Assert.True(_cars.IsGroupExist(new Car { Name = "Грузовые" }));
+        }
+
+        [Fact]
+        public void RenamedGroupPassesItsNameToItsCars()
+        {
+            var group = AddGroup("Грузовые");
+            AddCar("КАМАЗ", 1001, group);
+
+            _cars.SelectedItem = group;
+            group.Name = "Тяжёлые";
+            _cars.Rename();
+
+            Assert.Equal("Тяжёлые", Find("КАМАЗ").GroupName);
+        }
+
+        [Fact]
+        public void CarMovedIntoGroupIsDeletedWithIt()
+        {
+            var group = AddGroup("Грузовые");
+            var car = AddCar("КАМАЗ", 1001, _cars.RootCar);
+
+            Assert.True(_cars.Move(car, group, false));
+            _cars.Initialize();
+            Assert.Equal(group.CarId, Find("КАМАЗ").ParentId);
+            Assert.Equal("Грузовые", Find("КАМАЗ").GroupName);
+
+            _cars.SelectedCars = new[] { Find("Грузовые") };
+            _cars.Delete();
+
+            Assert.Equal(new[] { _cars.RootCar.CarId }, _cars.Items.Select(c => c.CarId));
+        }
+
+        /// <summary>
+        /// The control's awaits come back through the Windows Forms message loop, run here as the
+        /// program's UI thread runs it.
+        /// </summary>
+        private static bool PumpUntil(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+                Application.DoEvents();
+            return done();
+        }
+
+        [Fact]
+        public void AutographGroupIsCopiedWithItsCarsOnce()
+        {
+            using (var carList = new CarListControl())
+            {
+                // The car list control joins the two lists: it hands the AutoGRAPH list to the car
+                // model and marks the AutoGRAPH items that the tree already holds.
+                carList.Initialize();
+                var autograph = _program.Resolve<AutographCarPresentationModel>();
+                var initialize = autograph.InitializeAsync();
+                Assert.True(PumpUntil(() => initialize.IsCompleted));
+                var update = autograph.UpdateAsync();
+                Assert.True(PumpUntil(() => update.IsCompleted));
+                var group = autograph.Items.First(c => c.IsGroup);
+
+                _cars.CopyToCarList(new[] { group }, null);
+
+                var copy = Find(group.Name);
+                var members = _cars.Items.Where(c => c.ParentId == copy.CarId).ToList();
+                Assert.Equal(autograph.GetCarListOfGroup(group).Select(c => c.CarDevice), members.Select(c => c.CarDevice));
+                Assert.All(members, c => Assert.Equal(group.Name, c.GroupName));
+                Assert.True(PumpUntil(() => group.SyncStatus == 1));
+
+                string refused = null;
+                _cars.OnGroupExist += (s, e) => refused = e.Message;
+                var closer = new System.Windows.Forms.Timer { Interval = 200 };
+                // Closes the warning that the car list shows for the refused group.
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                closer.Start();
+                var count = _cars.Items.Count();
+                _cars.CopyToCarList(new[] { group }, null);
+                closer.Stop();
+
+                Assert.Equal(group.Name, refused);
+                Assert.Equal(count, _cars.Items.Count());
+            }
+        }
+    }
+}
