@@ -40,7 +40,7 @@ namespace IxtaRia.DXWinApp.Dialogs
             // 
             this.textEditName.Location = new System.Drawing.Point(128, 12);
             this.textEditName.Name = "textEditName";
-            this.textEditName.Size = new System.Drawing.Size(214, 20);
+            this.textEditName.Size = new System.Drawing.Size(200, 20);
             this.textEditName.TabIndex = 1;
             conditionValidationRule1.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule1.ErrorText = "Имя не может быть нулевым";
