@@ -66,11 +66,11 @@ namespace IxtaRia.DXWinApp
             // folder.
             if (!Directory.Exists("LogsException"))
             {
-                Directory.CreateDirectory(@".\LogsException\");
+                Directory.CreateDirectory("LogsException");
             }
             // Under ru-RU the short date uses dots, not slashes, so it is valid in a file name.
             // This gives one log per day, and the true flag appends to it.
-            StreamWriter txtFile = new StreamWriter(@".\LogsException\" + DateTime.Now.ToString("d", CultureInfo.CreateSpecificCulture("ru-RU")) + "-UnhandledExceptionLog.txt", true);
+            StreamWriter txtFile = new StreamWriter(Path.Combine("LogsException", DateTime.Now.ToString("d", CultureInfo.CreateSpecificCulture("ru-RU")) + "-UnhandledExceptionLog.txt"), true);
             txtFile.WriteLine(log);
             txtFile.Close();
         }

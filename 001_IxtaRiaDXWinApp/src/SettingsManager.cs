@@ -25,7 +25,7 @@ namespace IxtaRia.DXWinApp
             {
                 // Relative, so it resolves against the process working directory; every read of
                 // this property creates the folder if it is absent.
-                var defaultSettingsDirPath = @"Settings\";
+                var defaultSettingsDirPath = "Settings" + Path.DirectorySeparatorChar;
 
                 if (!Directory.Exists(defaultSettingsDirPath))
                     Directory.CreateDirectory(defaultSettingsDirPath);

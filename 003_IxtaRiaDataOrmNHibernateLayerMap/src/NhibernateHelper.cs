@@ -18,8 +18,7 @@ namespace IxtaRia.Data.Orm.NHibernateLayer
         public NhibernateHelper(string dataBaseFilePath)
         {
             var isNew = !File.Exists(dataBaseFilePath);
-            // SQLite opens the file itself, past Mono's MONO_IOMAP, so a Windows path is turned into this system's form.
-            var connectionString = "Data Source=" + dataBaseFilePath.Replace('\\', Path.DirectorySeparatorChar) + ";Version=3";
+            var connectionString = "Data Source=" + dataBaseFilePath + ";Version=3";
             if (!isNew)
                 Runner.MigrateToLatest(connectionString);
 

@@ -21,8 +21,7 @@ namespace IxtaRia.Tests.UI
 
         public ProgramContainer()
         {
-            // Under MONO_IOMAP=all the settings files land in Settings/ only when it exists.
-            Directory.CreateDirectory(Path.Combine(_folder, "Settings"));
+            Directory.CreateDirectory(_folder);
             Environment.CurrentDirectory = _folder;
             // A started program has this assembly as its entry assembly; here the first use loads it.
             GC.KeepAlive(typeof(AutofacBootstrapper));
@@ -39,15 +38,7 @@ namespace IxtaRia.Tests.UI
             ((IContainer)Bootstrapper.Container).Dispose();
             SQLiteConnection.ClearAllPools();
             Environment.CurrentDirectory = _previousFolder;
-            try
-            {
-                Directory.Delete(_folder, true);
-            }
-            catch (IOException)
-            {
-                // Under MONO_IOMAP=all the names holding a backslash (Settings\CarBase.db3) are
-                // not deleted by name; the folder then stays in the temporary folder.
-            }
+            Directory.Delete(_folder, true);
         }
     }
 }
