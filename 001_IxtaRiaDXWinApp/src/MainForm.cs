@@ -185,11 +185,12 @@ namespace IxtaRia.DXWinApp
         private async void MainForm_Load(object sender, EventArgs e)
         {
             SettingsManager.MainDockManager = mainDockManager;
-            SettingsManager.Load();
 
-            // Everything below depends on the boot thread having finished, so the car parameters
-            // and the panel controls are initialised only after this await.
+            // Everything below depends on the boot thread having finished, so the settings, the
+            // car parameters and the panel controls are initialised only after this await.
             await MainBootstrap();
+
+            SettingsManager.Load();
 
             SettingsManager.LoadCarParameters();
 
