@@ -28,6 +28,7 @@ namespace IxtaRia.DXWinApp.Controls
         private LogPresentationModel _logPresentationModel;
         private CarPresentationModel _carPresentationModel;
         private int _progress;
+        private bool _hasCars;
 
         public CarLogControl()
         {
@@ -96,9 +97,20 @@ namespace IxtaRia.DXWinApp.Controls
         {
             if (e.PropertyName == "SelectedItem")
             {
-                _logPresentationModel.Init(_carPresentationModel.GetCurrentCarList());
+                var carList = _carPresentationModel.GetCurrentCarList();
                 _logPresentationModel.CurrentSelectedCar = _carPresentationModel.SelectedItem;
-                _logPresentationModel.FilterByGroup();
+                // Init keeps the previous list when given no cars, so a selection without cars
+                // shows an empty log and leaves the filters nothing to work on.
+                _hasCars = carList.Any();
+                if (_hasCars)
+                {
+                    _logPresentationModel.Init(carList);
+                    _logPresentationModel.FilterByGroup();
+                }
+                else
+                {
+                    _logPresentationModel.Items = new TechnicalCondition[0];
+                }
             }
         }
 
@@ -114,8 +126,7 @@ namespace IxtaRia.DXWinApp.Controls
         {
             _logPresentationModel.NotificationSelectedIndex = comboBoxNotification.SelectedIndex;
             _logPresentationModel.CriterionSelectedIndex = comboBoxCriterion.SelectedIndex;
-            // Filters work over the list loaded by Init, which exists only once a car was chosen.
-            if (_logPresentationModel.CurrentCarList != null)
+            if (_hasCars)
             {
                 _logPresentationModel.FilterBy();
             }
