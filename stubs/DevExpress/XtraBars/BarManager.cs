@@ -60,7 +60,8 @@ namespace DevExpress.XtraBars
                 for (int i = bars.Count - 1; i >= 0; i--)
                 {
                     var strip = CreateStrip(bars[i]);
-                    strip.Dock = wanted;
+                    // Inside a bar dock control, which only then takes their height, they are placed from its top.
+                    strip.Dock = host is BarDockControl ? DockStyle.Top : wanted;
                     host.Controls.Add(strip);
                     height += strip.Height;
                 }
