@@ -190,34 +190,43 @@ namespace IxtaRia.DXWinApp
             // car parameters and the panel controls are initialised only after this await.
             await MainBootstrap();
 
-            SettingsManager.Load();
-
-            SettingsManager.LoadCarParameters();
-
-            // Each panel's IInitialization controls are initialised in this order; the autograph
-            // list comes before the log, properties, conditions, car list and service centres.
-            autographDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            logDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            carPropertyDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            conditionDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            allCarDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            serviceCenterListDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
-            
-
-            
-            // SaveMode means the database failed to load and a default one is in use; image index
-            // 5 in imageCollection1 is the error status icon and index 4 is the good one.
-            if (SettingsManager.SaveMode)
+            // Mono keeps an exception thrown after the await in the posted continuation instead of
+            // raising Application.ThreadException, so it is handed on here.
+            try
             {
-                XtraMessageBox.Show("Произошла ошибка при загрузке базы данных или база данных не найдена.\n Проверьте путь к базе данных в настройках программы и перезагрузите её.", Text,
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                barStaticDataBase.Caption = "Текущая база данных: " + SettingsManager.Settings.DataBaseFilePath + "(используется база данных по умолчанию!)";
-                barStaticDataBase.ImageIndex = 5;
+                SettingsManager.Load();
+
+                SettingsManager.LoadCarParameters();
+
+                // Each panel's IInitialization controls are initialised in this order; the autograph
+                // list comes before the log, properties, conditions, car list and service centres.
+                autographDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+                logDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+                carPropertyDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+                conditionDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+                allCarDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+                serviceCenterListDockPanel.GetControls<IInitialization>(true).ToList().ForEach(c => c.Initialize());
+            
+
+            
+                // SaveMode means the database failed to load and a default one is in use; image index
+                // 5 in imageCollection1 is the error status icon and index 4 is the good one.
+                if (SettingsManager.SaveMode)
+                {
+                    XtraMessageBox.Show("Произошла ошибка при загрузке базы данных или база данных не найдена.\n Проверьте путь к базе данных в настройках программы и перезагрузите её.", Text,
+                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    barStaticDataBase.Caption = "Текущая база данных: " + SettingsManager.Settings.DataBaseFilePath + "(используется база данных по умолчанию!)";
+                    barStaticDataBase.ImageIndex = 5;
+                }
+                else
+                {
+                    barStaticDataBase.ImageIndex = 4;
+                    barStaticDataBase.Caption = "Текущая база данных: " + SettingsManager.Settings.DataBaseFilePath;
+                }
             }
-            else
+            catch (Exception ex)
             {
-                barStaticDataBase.ImageIndex = 4;
-                barStaticDataBase.Caption = "Текущая база данных: " + SettingsManager.Settings.DataBaseFilePath;
+                Application.OnThreadException(ex);
             }
         }
 
