@@ -61,6 +61,14 @@ namespace IxtaRia.DXWinApp.Controls
                 XtraMessageBox.Show("Автограф не инициализирован", "Обновление данных", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            if (_hasCars)
+            {
+                // The shown conditions are read again: an edit or an inspection saved since the log
+                // was loaded would otherwise be written back as it was.
+                var shown = gridLog.Rows.Cast<DataGridViewRow>().Select(r => ((TechnicalCondition)r.Tag).Id).ToList();
+                _logPresentationModel.Init(_logPresentationModel.CurrentCarList);
+                _logPresentationModel.Items = _logPresentationModel.Items.Where(c => shown.Contains(c.Id)).ToList();
+            }
             var conditions = gridLog.Rows.Cast<DataGridViewRow>().Select(r => (TechnicalCondition)r.Tag).ToList();
             _progress = 0;
             progressBarUpdate.Maximum = Math.Max(conditions.Count, 1);

@@ -188,7 +188,15 @@ namespace DevExpress.XtraPrinting.Preview
             Text = "Предварительный просмотр";
             Size = new Size(900, 760);
             StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
             Controls.Add(_pages);
+        }
+
+        // Escape closes the preview, which has no buttons of its own (under Xvfb there is no close box either).
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Escape) Close();
         }
 
         protected override void OnVisibleChanged(EventArgs e)
