@@ -143,7 +143,15 @@ namespace IxtaRia.DXWinApp.Controls
             if (dr == DialogResult.Yes)
             {
                 _technicalConditionPM.SelectedItem = condition;
-                _technicalConditionPM.Delete();
+                try
+                {
+                    _technicalConditionPM.Delete();
+                }
+                catch (Exception ex) when (ex.Message == "Many uses")
+                {
+                    // The model deletes nothing while other records use the condition's optional parameter.
+                    XtraMessageBox.Show("Параметр используется в других записях и не может быть удалён", "Удаление", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 
