@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IxtaRia.AGAccessLayer;
 using IxtaRia.DomainModel;
 using IxtaRia.DXWinApp.Controls;
 using IxtaRia.DXWinApp.PresentationModels;
@@ -90,6 +93,39 @@ namespace IxtaRia.Tests.UI
             _cars.Delete();
 
             Assert.Equal(new[] { _cars.RootCar.CarId }, _cars.Items.Select(c => c.CarId));
+        }
+
+        [Fact]
+        public void CarAddedBeforeAnyClickInTheTreeGoesUnderTheFocusedRoot()
+        {
+            // At the program's start AutoGRAPH is not initialized yet.
+            AutographApi.IsInitialize = false;
+            using (var carList = new CarListControl())
+            {
+                carList.Initialize();
+                var car = _cars.CreateCar(1001);
+                car.Name = "КАМАЗ";
+                _cars.AddCar(car);
+
+                Assert.Equal(_cars.RootCar.CarId, Find("КАМАЗ").ParentId);
+            }
+        }
+
+        [Fact]
+        public void TickOfTheFirstRowsGroupRightAfterTheCheckedListLoadsTicksItsCars()
+        {
+            var group = AddGroup("Грузовые");
+            AddCar("КАМАЗ", 1001, group);
+            var checkedCars = _program.Resolve<CheckedCarPresentationModel>();
+            using (var list = new CheckedCarListControl())
+            {
+                list.Initialize();
+                // The tree's in-place check editor of the focused first row (the root) is ticked.
+                typeof(CheckedCarListControl).GetMethod("repositoryItemCheckEdit1_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(list, new object[] { new CheckEdit { Checked = true }, EventArgs.Empty });
+
+                Assert.Equal(new[] { "КАМАЗ" }, checkedCars.CheckedCarList.Where(c => !c.IsGroup).Select(c => c.Name));
+            }
         }
 
         /// <summary>

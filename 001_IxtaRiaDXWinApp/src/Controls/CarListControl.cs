@@ -89,6 +89,8 @@ namespace IxtaRia.DXWinApp.Controls
             treeListCar.KeyFieldName = "CarId";
             treeListCar.ParentFieldName = "ParentId";
             _carPresentationModel.Initialize();
+            // The first focused node (the root) is the selection until the user picks another.
+            _carPresentationModel.SelectedItem = carBindingSource.Current as Car;
         }
         #endregion
 

@@ -88,6 +88,9 @@ namespace IxtaRia.DXWinApp.Controls
                 carBindingSource.CurrentItemChanged -= carBindingSource_CurrentItemChanged;
                 carBindingSource.DataSource = _checkedCarPresentationModel.Items;
                 carBindingSource.CurrentItemChanged += carBindingSource_CurrentItemChanged;
+                // The shared model's selection is the new list's current row, not one left from
+                // an earlier list (a tick on that row would change the wrong cars).
+                _checkedCarPresentationModel.SelectedItem = carBindingSource.Current as CheckedCar;
             }
         }
         

@@ -19,6 +19,8 @@ namespace DevExpress.XtraEditors
         {
             Item = properties;
             Item.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            // The inner control takes the focus: Tab goes straight into it, not to this frame.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         internal RepositoryItem Item { get; private set; }
