@@ -1,39 +1,16 @@
-using System.Windows.Forms;
 using IxtaRia.DXWinApp.PresentationModels;
-using DevExpress.XtraEditors;
 
 namespace IxtaRia.DXWinApp.Dialogs
 {
     /// <summary>
-    /// Переименование группы ТС
+    /// Переименование группы ТС: то же, что переименование ТС, со своим заголовком
     /// </summary>
-    public partial class RenameCarGroupDialog : XtraForm
+    public class RenameCarGroupDialog : RenameCarDialog
     {
-        private readonly CarPresentationModel _carPresentationModel;
-
         public RenameCarGroupDialog(CarPresentationModel carPresentationModel)
+            : base(carPresentationModel)
         {
-            InitializeComponent();
-            _carPresentationModel = carPresentationModel;
-            textEditName.Text = _carPresentationModel.SelectedItem.Name;
-        }
-
-        private void RenameCarGroupDialog_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (DialogResult != DialogResult.OK)
-            {
-                // Reloads the tree as it is stored.
-                _carPresentationModel.Back();
-                return;
-            }
-            if (!dxValidationProvider1.Validate())
-            {
-                e.Cancel = true;
-                return;
-            }
-
-            _carPresentationModel.SelectedItem.Name = textEditName.Text;
-            _carPresentationModel.Rename();
+            Text = "Переименовать группу";
         }
     }
 }
