@@ -1,6 +1,7 @@
 using System.Linq;
 using IxtaRia.Businesslogic.Repositories;
 using IxtaRia.DomainModel;
+using IxtaRia.Tests.DataLayer;
 using Xunit;
 
 namespace IxtaRia.Tests.Businesslogic

@@ -6,6 +6,7 @@ using IxtaRia.Businesslogic.Repositories;
 using IxtaRia.Businesslogic.Services;
 using IxtaRia.DomainModel;
 using IxtaRia.DomainModel.Criteria;
+using IxtaRia.Tests.DataLayer;
 using Xunit;
 
 namespace IxtaRia.Tests.Businesslogic
@@ -115,34 +116,6 @@ namespace IxtaRia.Tests.Businesslogic
             }
             Assert.Equal(since.Distance + 1000, stored.DistanceCriterion.CurrentInterval, 6);
             Assert.Equal(2, _mileageService.GetCacheSizeByCar(kamaz));
-        }
-
-        [Fact]
-        public async Task CarUpdateFillsTheProcessedListForTwoCars()
-        {
-            var cars = new[] { NewCar(1001), NewCar(1002) };
-            using (var uow = UowFactory.Create())
-            {
-                new CarRepository(Provider).Add(cars[0]);
-                new CarRepository(Provider).Add(cars[1]);
-                uow.Commit();
-            }
-            var range = new DateRange(new DateTime(2024, 10, 1), new DateTime(2024, 10, 20));
-            var service = new CarUpdateService(_mileageService);
-            var progress = 0;
-            service.UpdateProgress += (s, e) => progress++;
-
-            Assert.True(await service.UpdateAsync(cars.Select(c => new MileageForDateRange { Car = c, DateRange = range })));
-
-            Assert.Equal(2, progress);
-            Assert.Equal(cars, service.ProcessedList.Select(m => m.Car));
-            foreach (var item in service.ProcessedList)
-            {
-                var expected = AutographApi.GetAutographResult(item.Car.CarDevice, range);
-                Assert.Equal(expected.Distance, item.Distance, 6);
-                Assert.Equal(expected.MotoHours1, item.Hours, 6);
-                Assert.Equal(expected.MotoHours2, item.Hours2, 6);
-            }
         }
     }
 }

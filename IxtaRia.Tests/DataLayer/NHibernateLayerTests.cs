@@ -9,35 +9,16 @@ using Xunit;
 
 namespace IxtaRia.Tests.DataLayer
 {
-    public class NHibernateLayerTests : IDisposable
+    public class NHibernateLayerTests : TempDatabase
     {
-        private readonly string _path = Path.Combine(Path.GetTempPath(), "ixtaria-" + Guid.NewGuid() + ".db3");
-        private readonly NhibernateHelper _helper;
-        private readonly UnitOfWorkFactory _uowFactory;
-        private readonly SessionProvider _provider;
-
-        public NHibernateLayerTests()
-        {
-            _helper = new NhibernateHelper(_path);
-            _uowFactory = new UnitOfWorkFactory(_helper.SessionFactory);
-            _provider = new SessionProvider(_helper.SessionFactory);
-        }
-
-        public void Dispose()
-        {
-            _helper.SessionFactory.Dispose();
-            SQLiteConnection.ClearAllPools();
-            File.Delete(_path);
-        }
-
         private Repository<T> Repo<T>() where T : class, Infrastructure.IEntityKey
         {
-            return new Repository<T>(_provider);
+            return new Repository<T>(Provider);
         }
 
         private object Sql(string sql)
         {
-            using (var connection = new SQLiteConnection("Data Source=" + _path))
+            using (var connection = new SQLiteConnection("Data Source=" + DatabasePath))
             {
                 connection.Open();
                 using (var command = new SQLiteCommand(sql, connection))
@@ -55,7 +36,7 @@ namespace IxtaRia.Tests.DataLayer
 
             // An existing file gets the migrations its VersionInfo lacks, here the last one.
             Sql("DELETE FROM VersionInfo WHERE Version = 2014062001; ALTER TABLE HoursCriterion DROP COLUMN Type");
-            new NhibernateHelper(_path).SessionFactory.Dispose();
+            new NhibernateHelper(DatabasePath).SessionFactory.Dispose();
             Assert.Equal(8L, Sql("SELECT COUNT(*) FROM VersionInfo"));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM pragma_table_info('HoursCriterion') WHERE name = 'Type'"));
         }
@@ -76,7 +57,7 @@ namespace IxtaRia.Tests.DataLayer
             condition.AddHistory(condition.CreateHistory());
             car.AddMileage(new MileageForDecade { DateRange = new DecadeDateRange(2014, 17), Distance = 812.5, Hours = 3 });
 
-            using (var uow = _uowFactory.Create())
+            using (var uow = UowFactory.Create())
             {
                 Repo<CarParameter>().Add(parameter);
                 Repo<Car>().Add(car);
@@ -84,7 +65,7 @@ namespace IxtaRia.Tests.DataLayer
                 uow.Commit();
             }
 
-            using (var uow = _uowFactory.Create())
+            using (var uow = UowFactory.Create())
             {
                 var read = Repo<Car>().FindBy(car.Id);
                 Assert.NotSame(car, read);
@@ -108,7 +89,7 @@ namespace IxtaRia.Tests.DataLayer
                 uow.Commit();
             }
 
-            using (_uowFactory.Create())
+            using (UowFactory.Create())
             {
                 Assert.Empty(Repo<Car>().All());
                 Assert.Empty(Repo<TechnicalCondition>().All());
@@ -124,17 +105,17 @@ namespace IxtaRia.Tests.DataLayer
         public void NestedUnitsOfWorkShareTheSession()
         {
             var car = new Car { Name = "ГАЗ", AutographData = new AutographCarData() };
-            using (_uowFactory.Create())
+            using (UowFactory.Create())
             {
-                var outerSession = _provider.CurrentSession;
-                using (var inner = _uowFactory.Create())
+                var outerSession = Provider.CurrentSession;
+                using (var inner = UowFactory.Create())
                 {
-                    Assert.Same(outerSession, _provider.CurrentSession);
+                    Assert.Same(outerSession, Provider.CurrentSession);
                     Repo<Car>().Add(car);
                     inner.Commit();
                 }
             }
-            using (_uowFactory.Create())
+            using (UowFactory.Create())
                 Assert.Equal("ГАЗ", Repo<Car>().FindBy(car.Id).Name);
         }
 

@@ -33,15 +33,6 @@ namespace IxtaRia.Tests.UI
             return _cars.Items.Single(c => c.Name == name);
         }
 
-        private Car AddCar(string name, int device, Car parent)
-        {
-            var car = _cars.CreateCar(device);
-            car.Name = name;
-            _cars.SelectedItem = parent;
-            _cars.AddCar(car);
-            return Find(name);
-        }
-
         private Car AddGroup(string name)
         {
             var group = _cars.CreateGroupCar();
@@ -55,7 +46,7 @@ namespace IxtaRia.Tests.UI
         [Fact]
         public void CarAndGroupAreAddedUnderTheRootAndTheirDuplicatesAreKnown()
         {
-            var car = AddCar("КАМАЗ", 1001, _cars.RootCar);
+            var car = _program.AddCar("КАМАЗ", 1001);
             var group = AddGroup("Грузовые");
 
             Assert.Equal(_cars.RootCar.CarId, car.ParentId);
@@ -69,7 +60,7 @@ namespace IxtaRia.Tests.UI
         public void RenamedGroupPassesItsNameToItsCars()
         {
             var group = AddGroup("Грузовые");
-            AddCar("КАМАЗ", 1001, group);
+            _program.AddCar("КАМАЗ", 1001, group);
 
             _cars.SelectedItem = group;
             group.Name = "Тяжёлые";
@@ -82,7 +73,7 @@ namespace IxtaRia.Tests.UI
         public void CarMovedIntoGroupIsDeletedWithIt()
         {
             var group = AddGroup("Грузовые");
-            var car = AddCar("КАМАЗ", 1001, _cars.RootCar);
+            var car = _program.AddCar("КАМАЗ", 1001);
 
             Assert.True(_cars.Move(car, group, false));
             _cars.Initialize();
@@ -115,7 +106,7 @@ namespace IxtaRia.Tests.UI
         public void TickOfTheFirstRowsGroupRightAfterTheCheckedListLoadsTicksItsCars()
         {
             var group = AddGroup("Грузовые");
-            AddCar("КАМАЗ", 1001, group);
+            _program.AddCar("КАМАЗ", 1001, group);
             var checkedCars = _program.Resolve<CheckedCarPresentationModel>();
             using (var list = new CheckedCarListControl())
             {

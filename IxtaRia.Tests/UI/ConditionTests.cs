@@ -20,10 +20,9 @@ namespace IxtaRia.Tests.UI
 
         public ConditionTests()
         {
-            var cars = _program.Resolve<CarPresentationModel>();
-            cars.Initialize();
-            _first = AddCar(cars, "КАМАЗ", 1001);
-            _second = AddCar(cars, "ГАЗель", 1002);
+            _program.Resolve<CarPresentationModel>().Initialize();
+            _first = _program.AddCar("КАМАЗ", 1001);
+            _second = _program.AddCar("ГАЗель", 1002);
             // The main window's conditions panel gives the model the default notifications.
             SettingsManager.DefaultTimeNotificaion = SettingsManager.Settings.DefaultTimeNotificaion;
             SettingsManager.DefaultDistanceNotificaion = SettingsManager.Settings.DefaultDistanceNotificaion;
@@ -36,15 +35,6 @@ namespace IxtaRia.Tests.UI
         {
             _panel.Dispose();
             _program.Dispose();
-        }
-
-        private static Car AddCar(CarPresentationModel cars, string name, int device)
-        {
-            var car = cars.CreateCar(device);
-            car.Name = name;
-            cars.SelectedItem = cars.RootCar;
-            cars.AddCar(car);
-            return cars.Items.Single(c => c.Name == name);
         }
 
         /// <summary>

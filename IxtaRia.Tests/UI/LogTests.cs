@@ -24,12 +24,8 @@ namespace IxtaRia.Tests.UI
 
         public LogTests()
         {
-            var cars = _program.Resolve<CarPresentationModel>();
-            cars.Initialize();
-            cars.SelectedItem = cars.RootCar;
-            _car = cars.CreateCar(1001);
-            _car.Name = "КАМАЗ";
-            cars.AddCar(_car);
+            _program.Resolve<CarPresentationModel>().Initialize();
+            _car = _program.AddCar("КАМАЗ", 1001);
             _log = _program.Resolve<LogPresentationModel>();
         }
 

@@ -31,15 +31,9 @@ namespace IxtaRia.Tests.UI
         [Fact]
         public async Task TwoCheckedCarsGetTheirMileageAndItsTenDayFiguresAreStored()
         {
-            var cars = _program.Resolve<CarPresentationModel>();
-            cars.Initialize();
+            _program.Resolve<CarPresentationModel>().Initialize();
             foreach (var device in new[] { 1001, 1002, 1004 })
-            {
-                var car = cars.CreateCar(device);
-                car.Name = device.ToString();
-                cars.SelectedItem = cars.RootCar;
-                cars.AddCar(car);
-            }
+                _program.AddCar(device.ToString(), device);
             var checkedCars = _program.Resolve<CheckedCarPresentationModel>();
             checkedCars.Init();
             checkedCars.ViewList();
@@ -54,7 +48,10 @@ namespace IxtaRia.Tests.UI
             mileage.InitializeCarList(checkedCars.CheckedCarList);
             mileage.StartTime = new DateTime(2024, 10, 1);
             mileage.EndTime = new DateTime(2024, 10, 20);
+            var progress = 0;
+            mileage.UpdateService.UpdateProgress += (s, e) => progress++;
             Assert.True(await mileage.UpdateService.UpdateAsync(mileage.LoadRangeTime()));
+            Assert.Equal(2, progress);
             mileage.LoadResult();
 
             var range = new DateRange(mileage.StartTime, mileage.EndTime);

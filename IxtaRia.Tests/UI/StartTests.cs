@@ -2,10 +2,6 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using Autofac;
-using Bootstrap;
-using Bootstrap.Autofac;
-using Bootstrap.AutoMapper;
 using IxtaRia.DXWinApp;
 using IxtaRia.DXWinApp.Controls;
 using IxtaRia.DXWinApp.Utils.Extension;
@@ -44,29 +40,19 @@ namespace IxtaRia.Tests.UI
         [Fact]
         public void DatabasePathThatCannotBeOpenedFallsBackToTheDefaultDatabase()
         {
-            var previousFolder = Environment.CurrentDirectory;
-            var folder = Path.Combine(Path.GetTempPath(), "ixtaria-start-" + Guid.NewGuid());
-            var failing = Path.Combine(folder, "missing", "Base.db3");
-            Directory.CreateDirectory(Path.Combine(folder, "Settings"));
-            File.WriteAllText(Path.Combine(folder, "Settings", "Settings.xml"),
-                "<Settings><Setting Name=\"DataBaseFilePath\">" + failing + "</Setting></Settings>");
-            Environment.CurrentDirectory = folder;
+            var failing = Path.Combine(Path.GetTempPath(), "ixtaria-start-" + Guid.NewGuid(), "missing", "Base.db3");
             try
             {
-                GC.KeepAlive(typeof(MainForm));
-                Bootstrapper.With.AutoMapper().And.Autofac().Start();
-                ((IContainer)Bootstrapper.Container).Dispose();
-
-                Assert.True(SettingsManager.SaveMode);
-                Assert.Equal(failing, SettingsManager.Settings.DataBaseFilePath);
-                Assert.True(File.Exists(Path.Combine("Settings", "CarBase.db3")));
+                using (new ProgramContainer("<Settings><Setting Name=\"DataBaseFilePath\">" + failing + "</Setting></Settings>"))
+                {
+                    Assert.True(SettingsManager.SaveMode);
+                    Assert.Equal(failing, SettingsManager.Settings.DataBaseFilePath);
+                    Assert.True(File.Exists(Path.Combine("Settings", "CarBase.db3")));
+                }
             }
             finally
             {
                 SettingsManager.SaveMode = false;
-                SQLiteConnection.ClearAllPools();
-                Environment.CurrentDirectory = previousFolder;
-                Directory.Delete(folder, true);
             }
         }
     }
