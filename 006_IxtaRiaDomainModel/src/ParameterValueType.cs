@@ -1,12 +1,9 @@
 namespace IxtaRia.DomainModel
 {
     /// <summary>
-    /// What a parameter's criterion measures.
+    /// A parameter's value type: SimpleParameterModel names it and uses none of its values.
     /// </summary>
     public enum ParameterValueType
     {
-        Time,
-        Distance,
-        Hours
     }
 }
