@@ -23,10 +23,8 @@ namespace IxtaRia.Tests.UI
             _program.Resolve<CarPresentationModel>().Initialize();
             _first = _program.AddCar("КАМАЗ", 1001);
             _second = _program.AddCar("ГАЗель", 1002);
-            // The main window's conditions panel gives the model the default notifications.
-            SettingsManager.DefaultTimeNotificaion = SettingsManager.Settings.DefaultTimeNotificaion;
-            SettingsManager.DefaultDistanceNotificaion = SettingsManager.Settings.DefaultDistanceNotificaion;
-            SettingsManager.DefaultHoursNotificaion = SettingsManager.Settings.DefaultHoursNotificaion;
+            // MainForm_Load reads the default notifications that the conditions panel gives the model.
+            SettingsManager.Load();
             _panel.Initialize();
             _conditions = _program.Resolve<TechnicalConditionPresentationModel>();
         }

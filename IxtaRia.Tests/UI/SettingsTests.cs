@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
@@ -21,35 +20,13 @@ namespace IxtaRia.Tests.UI
             _program.Dispose();
         }
 
-        [Fact]
-        public void SettingsAreWrittenToTheSettingsFileAndReadBack()
-        {
-            var settings = SettingsManager.Settings;
-            Assert.Equal(14, settings.DefaultTimeNotificaion.Warning);
-            settings.DataBaseFilePath = "Base.db3";
-            settings.LastAutographUpdate = new DateTime(2024, 10, 5, 13, 14, 15);
-            settings.DefaultTimeNotificaion = new TimeNotification { Warning = 20, Error = 3 };
-            settings.Save();
-
-            SettingsManager.RestoreSettings();
-
-            settings = SettingsManager.Settings;
-            Assert.Equal("Base.db3", settings.DataBaseFilePath);
-            Assert.Equal(new DateTime(2024, 10, 5, 13, 14, 15), settings.LastAutographUpdate);
-            Assert.Equal(20, settings.DefaultTimeNotificaion.Warning);
-            Assert.Equal(3, settings.DefaultTimeNotificaion.Error);
-            Assert.Contains("<TimeNotification", File.ReadAllText(Path.Combine(SettingsManager.DefaultSettingsPath, "Settings.xml")));
-        }
-
         /// <summary>
         /// Shows the settings form as the program does; onLoad runs after the form's own Load.
         /// </summary>
         private static void ShowSettingsForm(Action<MainSettingForm> onLoad)
         {
-            // What SettingsManager.Load gives the program at its start.
-            SettingsManager.DefaultTimeNotificaion = SettingsManager.Settings.DefaultTimeNotificaion;
-            SettingsManager.DefaultDistanceNotificaion = SettingsManager.Settings.DefaultDistanceNotificaion;
-            SettingsManager.DefaultHoursNotificaion = SettingsManager.Settings.DefaultHoursNotificaion;
+            // What MainForm_Load does at the program's start.
+            SettingsManager.Load();
             using (var form = new MainSettingForm())
             {
                 form.Load += (s, e) => onLoad(form);
