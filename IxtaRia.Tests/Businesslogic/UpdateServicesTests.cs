@@ -12,8 +12,8 @@ using Xunit;
 namespace IxtaRia.Tests.Businesslogic
 {
     /// <summary>
-    /// The update services over the AutoGRAPH stand-in's sample data (October 2024) and a temporary
-    /// database.
+    /// AutographUpdateService over the AutoGRAPH stand-in's sample data (October 2024) and a
+    /// temporary database (CarUpdateService is tested through the mileage form's model).
     /// </summary>
     [Collection("AutographApi")]
     public class UpdateServicesTests : TempDatabase
