@@ -29,18 +29,8 @@ namespace IxtaRia.DXWinApp
 
         public override SettingsPropertyValueCollection GetPropertyValues(SettingsContext context, SettingsPropertyCollection collection)
         {
-            var file = new XElement("Settings");
-            // Opened rather than looked up with File.Exists: under MONO_IOMAP=all Mono maps the
-            // backslash path only when it opens the file. Without a file every setting keeps its
-            // default value.
-            try
-            {
-                using (var stream = File.OpenRead(SettingsFilePath))
-                    file = XElement.Load(stream);
-            }
-            catch (IOException)
-            {
-            }
+            // Without a file every setting keeps its default value.
+            var file = File.Exists(SettingsFilePath) ? XElement.Load(SettingsFilePath) : new XElement("Settings");
             var values = new SettingsPropertyValueCollection();
 
             foreach (SettingsProperty property in collection)
@@ -73,8 +63,7 @@ namespace IxtaRia.DXWinApp
                 file.Add(new XElement("Setting", new XAttribute("Name", value.Name),
                     value.Property.SerializeAs == SettingsSerializeAs.Xml ? (object)XElement.Parse(serialized) : serialized));
             }
-            using (var stream = File.Create(SettingsFilePath))
-                file.Save(stream);
+            file.Save(SettingsFilePath);
         }
     }
 }
