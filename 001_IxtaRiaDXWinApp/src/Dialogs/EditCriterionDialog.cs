@@ -10,12 +10,12 @@ namespace IxtaRia.DXWinApp.Dialogs
     /// </summary>
     public partial class EditCriterionDialog : DevExpress.XtraEditors.XtraForm
     {
-        private readonly TechnicalConditionPresentationModel _technicalConditionPresentationModel;
-
+        /// <summary>
+        /// The criterion selection takes the same model from the container.
+        /// </summary>
         public EditCriterionDialog(TechnicalConditionPresentationModel technicalConditionPresentationModel)
         {
             InitializeComponent();
-            _technicalConditionPresentationModel = technicalConditionPresentationModel;
         }
 
         void EditCriterionDialog_Load(object sender, System.EventArgs e)
