@@ -58,11 +58,6 @@ namespace IxtaRia.DXWinApp.Controls
             // Groups carry no device: only the ticked vehicles are calculated.
             _mileagePresentationModel.InitializeCarList(_checkedCarPresentationModel.CheckedCarList.Where(c => !c.IsGroup));
             var mileageList = _mileagePresentationModel.LoadRangeTime();
-            if (!mileageList.Any())
-            {
-                XtraMessageBox.Show("Не отмечено ни одного ТС", "Расчёт пробега", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
 
             _progress = 0;
             progressBarCalculate.Maximum = mileageList.Count;
