@@ -17,7 +17,7 @@ namespace DevExpress.Utils
 {
     public class LayoutUpgradeEventArgs : EventArgs
     {
-        public LayoutUpgradeEventArgs(string previousVersion)
+        internal LayoutUpgradeEventArgs(string previousVersion)
         {
             PreviousVersion = previousVersion;
         }

@@ -6,7 +6,7 @@ namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
-        public AppearanceObject()
+        internal AppearanceObject()
         {
             Options = new AppearanceOptions();
             TextOptions = new TextOptions();

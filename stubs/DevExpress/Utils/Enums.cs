@@ -4,7 +4,7 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, True }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Near, Center }
 
     public enum Trimming { Default, None }
 

@@ -11,7 +11,6 @@
 //   - as a binary-serialized ImageCollectionStreamer ([Serializable], no fields), or
 //   - not at all: setting ImageStream to null is accepted and leaves the collection empty.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -20,8 +19,6 @@ namespace DevExpress.Utils
 {
     public class ImageCollection : Component, ISupportInitialize
     {
-        private ImageCollectionStreamer _imageStream;
-
         public ImageCollection()
         {
             Images = new Images();
@@ -37,54 +34,26 @@ namespace DevExpress.Utils
 
         public Images Images { get; private set; }
 
-        public ImageCollectionStreamer ImageStream
-        {
-            get { return _imageStream; }
-            set
-            {
-                _imageStream = value;
-                Images.Clear();
-                if (value != null) Images.AddRange(value.Images);
-            }
-        }
+        public ImageCollectionStreamer ImageStream { get; set; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
 
-    // The images of an ImageCollection by index; an index with no image gives null (nothing is shown).
+    // The images of an ImageCollection by index; as the streamer holds no images, an index gives null (nothing is shown).
     public class Images
     {
-        private readonly List<Image> _images = new List<Image>();
-        private readonly Dictionary<int, string> _keys = new Dictionary<int, string>();
+        internal Image this[int index] { get { return null; } }
 
-        public int Count { get { return _images.Count; } }
-
-        public Image this[int index]
-        {
-            get { return index >= 0 && index < _images.Count ? _images[index] : null; }
-        }
-
-        public void SetKeyName(int index, string name)
-        {
-            _keys[index] = name;
-        }
-
-        internal void Clear() { _images.Clear(); }
-
-        internal void AddRange(IEnumerable<Image> images) { _images.AddRange(images); }
+        public void SetKeyName(int index, string name) { }
     }
 
     [Serializable]
     [TypeConverter(typeof(ImageCollectionStreamerConverter))]
-    public class ImageCollectionStreamer
-    {
-        // The stand-in's streamer holds no images.
-        internal IEnumerable<Image> Images { get { return new Image[0]; } }
-    }
+    public class ImageCollectionStreamer { }
 
     // Lets a .resx hold an ImageCollectionStreamer as text; any text gives an empty streamer.
-    public class ImageCollectionStreamerConverter : TypeConverter
+    internal class ImageCollectionStreamerConverter : TypeConverter
     {
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
         {

@@ -25,7 +25,7 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
+        internal ItemClickEventArgs(BarItem item)
         {
             Item = item;
         }

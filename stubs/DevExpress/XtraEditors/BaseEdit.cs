@@ -57,15 +57,15 @@ namespace DevExpress.XtraEditors
             OnValueShown();
         }
 
-        protected virtual void OnValueShown() { }
+        internal virtual void OnValueShown() { }
 
-        protected virtual void OnEditValueChanged()
+        internal virtual void OnEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             Item.RaiseEditValueChanged(this);
         }
 
-        protected virtual void OnPropertiesChanged() { }
+        internal virtual void OnPropertiesChanged() { }
 
         private void WriteBinding()
         {

@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler CheckedChanged;
 
-        protected override void OnEditValueChanged()
+        internal override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
             _box.Checked = Checked;
@@ -41,13 +41,13 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCheckedChanged(this);
         }
 
-        protected override void OnValueShown()
+        internal override void OnValueShown()
         {
             _shown = Checked;
             _box.Checked = Checked;
         }
 
-        protected override void OnPropertiesChanged()
+        internal override void OnPropertiesChanged()
         {
             _box.Text = Properties.Caption;
             _box.AutoCheck = !Properties.ReadOnly;

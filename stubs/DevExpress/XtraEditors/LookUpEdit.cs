@@ -34,13 +34,13 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize { get { return new Size(100, 20); } }
 
-        protected override void OnEditValueChanged()
+        internal override void OnEditValueChanged()
         {
             ShowValue();
             base.OnEditValueChanged();
         }
 
-        protected override void OnPropertiesChanged()
+        internal override void OnPropertiesChanged()
         {
             var list = Properties.DataSource as IBindingList;
             if (!ReferenceEquals(list, _boundList))

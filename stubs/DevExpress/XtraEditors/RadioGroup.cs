@@ -13,8 +13,6 @@ namespace DevExpress.XtraEditors
         private readonly List<RadioButton> _buttons = new List<RadioButton>();
         private bool _showing;
 
-        public RadioGroup() : this(new RepositoryItemRadioGroup()) { }
-
         internal RadioGroup(RepositoryItemRadioGroup properties) : base(properties)
         {
             Controls.Add(_panel);
@@ -28,21 +26,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)Item; } }
-
         public override string Text
         {
             get { return Convert.ToString(EditValue); }
             set { }
         }
 
-        protected override void OnEditValueChanged()
+        internal override void OnEditValueChanged()
         {
             OnValueShown();
             base.OnEditValueChanged();
         }
 
-        protected override void OnValueShown()
+        internal override void OnValueShown()
         {
             _showing = true;
             try

@@ -36,14 +36,14 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize { get { return new Size(100, 20); } }
 
-        protected override void OnEditValueChanged()
+        internal override void OnEditValueChanged()
         {
             var text = Convert.ToString(EditValue);
             if (_box.Text != text) _box.Text = text;
             base.OnEditValueChanged();
         }
 
-        protected override void OnPropertiesChanged()
+        internal override void OnPropertiesChanged()
         {
             _box.ReadOnly = Properties.ReadOnly;
         }

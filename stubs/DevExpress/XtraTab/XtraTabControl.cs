@@ -10,13 +10,11 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        internal TabPageChangedEventArgs(XtraTabPage page)
         {
-            PrevPage = prevPage;
             Page = page;
         }
 
-        public XtraTabPage PrevPage { get; private set; }
         public XtraTabPage Page { get; private set; }
     }
 
@@ -53,9 +51,8 @@ namespace DevExpress.XtraTab
             base.OnSelectedIndexChanged(e);
             var page = SelectedTabPage;
             if (page == _shownPage) return;
-            var previous = _shownPage;
             _shownPage = page;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, page));
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(page));
         }
 
         internal TabPageCollection BasePages { get { return base.TabPages; } }

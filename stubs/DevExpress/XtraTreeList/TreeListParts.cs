@@ -158,7 +158,7 @@ namespace DevExpress.XtraTreeList.Columns
 
     public class TreeListOptionsColumn
     {
-        public TreeListOptionsColumn()
+        internal TreeListOptionsColumn()
         {
             AllowEdit = true;
             AllowMove = true;
@@ -214,7 +214,7 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode node)
+        internal FocusedNodeChangedEventArgs(TreeListNode node)
         {
             Node = node;
         }
@@ -226,7 +226,7 @@ namespace DevExpress.XtraTreeList
 
     public class GetStateImageEventArgs : EventArgs
     {
-        public GetStateImageEventArgs(TreeListNode node, int nodeImageIndex)
+        internal GetStateImageEventArgs(TreeListNode node, int nodeImageIndex)
         {
             Node = node;
             NodeImageIndex = nodeImageIndex;
@@ -240,7 +240,7 @@ namespace DevExpress.XtraTreeList
 
     public class GetNodeDisplayValueEventArgs : EventArgs
     {
-        public GetNodeDisplayValueEventArgs(TreeListColumn column, TreeListNode node, object value)
+        internal GetNodeDisplayValueEventArgs(TreeListColumn column, TreeListNode node, object value)
         {
             Column = column;
             Node = node;
@@ -254,7 +254,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListAppearanceCollection
     {
-        public TreeListAppearanceCollection()
+        internal TreeListAppearanceCollection()
         {
             FocusedCell = new AppearanceObject();
         }
@@ -264,7 +264,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsBehavior
     {
-        public TreeListOptionsBehavior()
+        internal TreeListOptionsBehavior()
         {
             AllowExpandOnDblClick = true;
             AutoChangeParent = true;
@@ -296,7 +296,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsSelection
     {
-        public TreeListOptionsSelection()
+        internal TreeListOptionsSelection()
         {
             EnableAppearanceFocusedCell = true;
         }
@@ -307,7 +307,7 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsView
     {
-        public TreeListOptionsView()
+        internal TreeListOptionsView()
         {
             ShowButtons = true;
             ShowColumns = true;

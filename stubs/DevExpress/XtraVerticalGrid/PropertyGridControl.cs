@@ -189,7 +189,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
 {
     public class RowProperties
     {
-        public RowProperties()
+        internal RowProperties()
         {
             Format = new DevExpress.Utils.FormatInfo();
         }
@@ -201,7 +201,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
     public abstract class BaseRow
     {
-        protected BaseRow()
+        internal BaseRow()
         {
             Properties = new RowProperties();
         }
@@ -218,7 +218,7 @@ namespace DevExpress.XtraVerticalGrid.Events
 {
     public class RowChangedEventArgs : EventArgs
     {
-        public RowChangedEventArgs(DevExpress.XtraVerticalGrid.Rows.BaseRow row)
+        internal RowChangedEventArgs(DevExpress.XtraVerticalGrid.Rows.BaseRow row)
         {
             Row = row;
         }

@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress suite (not served here) on plain Windows Forms: a wizard showing one page at a time
 // under its title (the page's Text), with Back, Next, Finish and Cancel buttons. NextClick comes before the move
-// to the next page (Handled stops it); FinishClick and CancelClick (Cancel stops them) then end the form with
+// to the next page; FinishClick and CancelClick (Cancel stops them) then end the form with
 // DialogResult OK or Cancel.
 using System;
 using System.Collections.ObjectModel;
@@ -14,16 +14,7 @@ namespace DevExpress.XtraWizard
 
     public class WizardPage : BaseWizardPage { }
 
-    public class WizardCommandButtonClickEventArgs : EventArgs
-    {
-        public WizardCommandButtonClickEventArgs(BaseWizardPage page)
-        {
-            Page = page;
-        }
-
-        public BaseWizardPage Page { get; private set; }
-        public bool Handled { get; set; }
-    }
+    public class WizardCommandButtonClickEventArgs : EventArgs { }
 
     public delegate void WizardCommandButtonClickEventHandler(object sender, WizardCommandButtonClickEventArgs e);
 
@@ -89,9 +80,8 @@ namespace DevExpress.XtraWizard
         private void Next()
         {
             if (_index < 0) return;
-            var args = new WizardCommandButtonClickEventArgs(Pages[_index]);
-            NextClick?.Invoke(this, args);
-            if (!args.Handled) Go(1);
+            NextClick?.Invoke(this, new WizardCommandButtonClickEventArgs());
+            Go(1);
         }
 
         private void Go(int step)

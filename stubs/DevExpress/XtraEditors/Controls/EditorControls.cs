@@ -6,18 +6,13 @@ using System.Collections.ObjectModel;
 namespace DevExpress.XtraEditors.Controls
 {
     // A boxed ButtonPredefines in a .resx is plain enum text (e.g. "Combo").
-    public enum ButtonPredefines { Glyph, Combo }
+    public enum ButtonPredefines { Combo }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Glyph) { }
+        public EditorButton() { }
 
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; private set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -30,14 +25,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption)
-        {
-            FieldName = fieldName;
-            Caption = caption;
-        }
-
-        public string FieldName { get; private set; }
-        public string Caption { get; private set; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -58,9 +46,9 @@ namespace DevExpress.XtraEditors.Controls
             ImageIndex = imageIndex;
         }
 
-        public string Description { get; private set; }
-        public object Value { get; private set; }
-        public int ImageIndex { get; private set; }
+        internal string Description { get; private set; }
+        internal object Value { get; private set; }
+        internal int ImageIndex { get; private set; }
     }
 
     public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
@@ -79,8 +67,8 @@ namespace DevExpress.XtraEditors.Controls
             Description = description;
         }
 
-        public object Value { get; private set; }
-        public string Description { get; private set; }
+        internal object Value { get; private set; }
+        internal string Description { get; private set; }
     }
 
     public class RadioGroupItemCollection : Collection<RadioGroupItem>

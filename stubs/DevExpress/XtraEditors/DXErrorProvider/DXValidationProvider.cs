@@ -37,13 +37,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         private readonly Dictionary<Control, ValidationRuleBase> _rules = new Dictionary<Control, ValidationRuleBase>();
         private readonly ErrorProvider _errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
 
-        public DXValidationProvider() { }
-
-        public DXValidationProvider(IContainer container) : this()
-        {
-            if (container != null) container.Add(this);
-        }
-
         public ValidationMode ValidationMode { get; set; }
 
         public void SetValidationRule(Control control, ValidationRuleBase rule)

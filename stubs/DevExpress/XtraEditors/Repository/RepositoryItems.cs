@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors.Repository
     // The editors with buttons (the drop-down button of the date, time and lookup editors).
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit()
+        internal RepositoryItemButtonEdit()
         {
             Buttons = new EditorButtonCollection();
         }
@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         private DefaultBoolean _vistaEditTime = DefaultBoolean.Default;
 
-        public RepositoryItemDateEdit()
+        internal RepositoryItemDateEdit()
         {
             VistaTimeProperties = new RepositoryItemTimeEdit();
         }
@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors.Repository
         private string _valueMember = "";
         private string _nullText = "";
 
-        public RepositoryItemLookUpEdit()
+        internal RepositoryItemLookUpEdit()
         {
             Columns = new LookUpColumnInfoCollection();
         }
