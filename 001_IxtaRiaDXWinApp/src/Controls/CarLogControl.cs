@@ -39,8 +39,12 @@ namespace IxtaRia.DXWinApp.Controls
         {
             _logPresentationModel = IoC.Resolve<LogPresentationModel>();
             _carPresentationModel = IoC.Resolve<CarPresentationModel>();
+            var technicalConditionPresentationModel = IoC.Resolve<TechnicalConditionPresentationModel>();
 
             _carPresentationModel.PropertyChanged += _carPresentationModel_PropertyChanged;
+            // A condition saved, deleted or inspected elsewhere is shown at once.
+            technicalConditionPresentationModel.OnSave += (s, e) => LoadLog();
+            technicalConditionPresentationModel.OnDelete += (s, e) => LoadLog();
             _logPresentationModel.PropertyChanged += _logPresentationModel_PropertyChanged;
             _logPresentationModel.UpdateService.UpdateProgress += UpdateService_UpdateProgress;
             _logPresentationModel.UpdateService.UpdateApplying += UpdateService_UpdateApplying;
@@ -105,20 +109,28 @@ namespace IxtaRia.DXWinApp.Controls
         {
             if (e.PropertyName == "SelectedItem")
             {
-                var carList = _carPresentationModel.GetCurrentCarList();
-                _logPresentationModel.CurrentSelectedCar = _carPresentationModel.SelectedItem;
-                // Init keeps the previous list when given no cars, so a selection without cars
-                // shows an empty log and leaves the filters nothing to work on.
-                _hasCars = carList.Any();
-                if (_hasCars)
-                {
-                    _logPresentationModel.Init(carList);
-                    _logPresentationModel.FilterByGroup();
-                }
-                else
-                {
-                    _logPresentationModel.Items = new TechnicalCondition[0];
-                }
+                LoadLog();
+            }
+        }
+
+        /// <summary>
+        /// The conditions of the cars that the tree's selection covers.
+        /// </summary>
+        private void LoadLog()
+        {
+            var carList = _carPresentationModel.GetCurrentCarList();
+            _logPresentationModel.CurrentSelectedCar = _carPresentationModel.SelectedItem;
+            // Init keeps the previous list when given no cars, so a selection without cars
+            // shows an empty log and leaves the filters nothing to work on.
+            _hasCars = carList.Any();
+            if (_hasCars)
+            {
+                _logPresentationModel.Init(carList);
+                _logPresentationModel.FilterByGroup();
+            }
+            else
+            {
+                _logPresentationModel.Items = new TechnicalCondition[0];
             }
         }
 
