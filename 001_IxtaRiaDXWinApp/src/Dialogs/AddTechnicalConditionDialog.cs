@@ -208,6 +208,7 @@ namespace IxtaRia.DXWinApp.Dialogs
                         };
                         var oldParameter = _technicalConditionPM.SelectedItem.Parameter;
                         _technicalConditionPM.SelectedItem.Parameter = newparameter;
+                        SetNotifications();
                         _technicalConditionPM.Save();
                         // The old parameter is passed on only after Save, so the saved condition
                         // already points to the new one when the unused-parameter cleanup runs.
@@ -226,6 +227,7 @@ namespace IxtaRia.DXWinApp.Dialogs
                                 p => p.Id == (Guid)lookUpCarParameter.EditValue);
                     var oldParameter = _technicalConditionPM.SelectedItem.Parameter;
                     _technicalConditionPM.SelectedItem.Parameter = newparameter;
+                    SetNotifications();
                     _technicalConditionPM.Save();
                     _technicalConditionPM.DeleteUnUseOptionalParameter(oldParameter);
                     SettingsManager.LoadCarParameters();
@@ -236,6 +238,18 @@ namespace IxtaRia.DXWinApp.Dialogs
             // alike. A failed validation returns before this line, so the open form keeps its
             // edits.
             _technicalConditionPM.Cancel();
+        }
+
+        /// <summary>
+        /// Уведомления критериев, отмеченных до выбора параметра
+        /// </summary>
+        private void SetNotifications()
+        {
+            // A criterion ticked while the condition had no parameter got no notification; it takes
+            // the chosen parameter's or the default one now, as the log's colours need one.
+            _technicalConditionPM.SetTimeNotification();
+            _technicalConditionPM.SetDistanceNotification();
+            _technicalConditionPM.SetHoursNotification();
         }
 
         /// <summary>
