@@ -156,13 +156,13 @@ namespace IxtaRia.DXWinApp
         private void subMenuView_Popup(object sender, EventArgs e)
         {
             // Check marks are refreshed each time the menu opens, because panels can be closed or
-            // hidden by their own buttons without the menu knowing; the service-centre item is not
-            // synchronised here.
+            // hidden by their own buttons without the menu knowing.
             barCheckAllCar.Checked = GetActiveDockPanel(allCarDockPanel);
             barCheckAutograph.Checked = GetActiveDockPanel(autographDockPanel);
             barCheckCondition.Checked = GetActiveDockPanel(conditionDockPanel);
             barCheckLog.Checked = GetActiveDockPanel(logDockPanel);
             barCheckProperty.Checked = GetActiveDockPanel(carPropertyDockPanel);
+            barCheckItem1.Checked = GetActiveDockPanel(serviceCenterListDockPanel);
         }
 
         /// <summary>

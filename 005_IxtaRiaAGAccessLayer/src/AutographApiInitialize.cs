@@ -6,7 +6,7 @@ namespace IxtaRia.AGAccessLayer
 	{
 		/// <summary>
 		/// Creates the AutoGRAPH automation object and follows its server closing; when it cannot
-		/// be created IsInitialize stays false.
+		/// be created IsInitialize stays false and the failure reaches the caller.
 		/// </summary>
 		private static void Initialize()
 		{
@@ -19,6 +19,7 @@ namespace IxtaRia.AGAccessLayer
 			catch (Exception)
 			{
 				IsInitialize = false;
+				throw;
 			}
 		}
 	}

@@ -84,12 +84,12 @@ namespace IxtaRia.Tests.AGAccessLayer
         }
 
         [Fact]
-        public async Task InitializeWithoutTheDataFileLeavesIsInitializeFalse()
+        public async Task InitializeWithoutTheDataFileThrowsAndLeavesIsInitializeFalse()
         {
             try
             {
                 Environment.SetEnvironmentVariable("IXTARIA_AUTOGRAPH_DATA", "/nonexistent/AutoGRAPHData.txt");
-                await AutographApi.InitializeAsync();
+                await Assert.ThrowsAnyAsync<Exception>(() => AutographApi.InitializeAsync());
                 Assert.False(AutographApi.IsInitialize);
             }
             finally

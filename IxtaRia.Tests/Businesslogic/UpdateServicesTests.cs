@@ -117,5 +117,24 @@ namespace IxtaRia.Tests.Businesslogic
             Assert.Equal(since.Distance + 1000, stored.DistanceCriterion.CurrentInterval, 6);
             Assert.Equal(2, _mileageService.GetCacheSizeByCar(kamaz));
         }
+
+        [Fact]
+        public async Task ADecadeFromTheCacheIsNotCountedAgainByTheNextDecadeFetched()
+        {
+            var kamaz = NewCar(1001);
+            using (var uow = UowFactory.Create())
+            {
+                new CarRepository(Provider).Add(kamaz);
+                uow.Commit();
+            }
+            // 7-16 October is cached first; then 5-26 October fetches the head and 17-26 October.
+            await _mileageService.ProcessAsync(new DateTime(2024, 10, 7), new DateTime(2024, 10, 17), kamaz);
+            Assert.Equal(1, _mileageService.GetCacheSizeByCar(kamaz));
+
+            var start = new DateTime(2024, 10, 5);
+            var end = new DateTime(2024, 10, 27);
+            Assert.Equal(Since(1001, start, end).Distance, await _mileageService.GetDistanceAsync(start, end, kamaz), 6);
+            Assert.Equal(2, _mileageService.GetCacheSizeByCar(kamaz));
+        }
     }
 }

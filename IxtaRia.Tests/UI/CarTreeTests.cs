@@ -70,6 +70,31 @@ namespace IxtaRia.Tests.UI
         }
 
         [Fact]
+        public void PropertiesPanelShowsTheSelectedCarAsItIsAfterARenameAndAMove()
+        {
+            var group = AddGroup("Грузовые");
+            var car = _program.AddCar("КАМАЗ", 1001);
+            using (var control = new СarPropertyControl())
+            {
+                control.Initialize();
+                var grid = (DevExpress.XtraVerticalGrid.PropertyGridControl)control.Controls.Find("propertyGridCar", true).Single();
+                Func<string, object> shown = name => grid.SelectedObject.GetType().GetProperty(name).GetValue(grid.SelectedObject);
+
+                _cars.SelectedItem = car;
+                Assert.Equal(1001, shown("CarDevice"));
+
+                car.Name = "КАМАЗ-65115";
+                _cars.Rename();
+                Assert.Equal("КАМАЗ-65115", shown("Name"));
+
+                // The tree moves the car it holds, then reads the list again.
+                _cars.Move(Find("КАМАЗ-65115"), group, false);
+                _cars.Initialize();
+                Assert.Equal("Грузовые", shown("GroupName"));
+            }
+        }
+
+        [Fact]
         public void CarMovedIntoGroupIsDeletedWithIt()
         {
             var group = AddGroup("Грузовые");

@@ -1,10 +1,12 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using IxtaRia.AGAccessLayer;
 using IxtaRia.Businesslogic.Repositories;
 using IxtaRia.DomainModel;
 using IxtaRia.DomainModel.Criteria;
+using IxtaRia.DXWinApp.Controls;
 using IxtaRia.DXWinApp.PresentationModels;
 using IxtaRia.Infrastructure;
 using Xunit;
@@ -51,8 +53,10 @@ namespace IxtaRia.Tests.UI
             }
         }
 
-        [Fact]
-        public void ColoursAndFiltersFollowTheLimits()
+        /// <summary>
+        /// Three conditions of the car: one under its limits, one near and one past them.
+        /// </summary>
+        private void AddUnderNearAndPastConditions()
         {
             var today = DateTime.Today;
             AddConditions(
@@ -71,6 +75,12 @@ namespace IxtaRia.Tests.UI
                     Description = "past", IsHoursCriterion = true,
                     HoursCriterion = new HoursCriterion { Initial = 100, CurrentInterval = 120, Interval = 100, LimitValue = 200, Notification = new HoursNotification { Warning = 60, Error = 30 } }
                 });
+        }
+
+        [Fact]
+        public void ColoursAndFiltersFollowTheLimits()
+        {
+            AddUnderNearAndPastConditions();
 
             _log.Init(new[] { _car });
 
@@ -89,6 +99,24 @@ namespace IxtaRia.Tests.UI
             _log.CriterionSelectedIndex = 3;
             _log.FilterBy();
             Assert.Equal(new[] { "past" }, _log.Items.Select(c => c.Description));
+        }
+
+        [Fact]
+        public void TheLogControlKeepsItsFiltersWhenTheTreeSelectionChanges()
+        {
+            AddUnderNearAndPastConditions();
+            using (var control = new CarLogControl())
+            {
+                control.Initialize();
+                var cars = _program.Resolve<CarPresentationModel>();
+                ((ComboBox)control.Controls.Find("comboBoxNotification", true).Single()).SelectedIndex = 3;
+
+                cars.SelectedItem = cars.RootCar;
+                cars.SelectedItem = _car;
+
+                var grid = (DataGridView)control.Controls.Find("gridLog", true).Single();
+                Assert.Equal(new[] { "past" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((TechnicalCondition)r.Tag).Description));
+            }
         }
 
         [Fact]

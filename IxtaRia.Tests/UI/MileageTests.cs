@@ -1,8 +1,13 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using System.Threading.Tasks;
 using IxtaRia.AGAccessLayer;
 using IxtaRia.DomainModel;
+using IxtaRia.DXWinApp.Controls;
 using IxtaRia.DXWinApp.PresentationModels;
 using Xunit;
 
@@ -76,6 +81,33 @@ namespace IxtaRia.Tests.UI
             mileage.ClearCacheByCar();
             Assert.Equal(0, mileage.GetCacheSizeByCar());
             Assert.Equal(1, mileage.GetCacheSize());
+        }
+
+        [Fact]
+        public void TheMileageFormCountsItsEndDateAsAWholeDay()
+        {
+            _program.Resolve<CarPresentationModel>().Initialize();
+            _program.AddCar("1001", 1001);
+            var checkedCars = _program.Resolve<CheckedCarPresentationModel>();
+            checkedCars.Init();
+            checkedCars.ViewList();
+            checkedCars.SelectedItem = checkedCars.Items.Single(c => c.CarDevice == 1001);
+            checkedCars.SwitchCheckedState(true);
+            using (var control = new MileageCalculateControl())
+            {
+                control.Initialize();
+                Func<string, Control> find = name => control.Controls.Find(name, true).Single();
+                ((DateEdit)find("dateEditStart")).EditValue = new DateTime(2024, 10, 17);
+                // The time of day the form was opened at stays with a chosen date.
+                ((DateEdit)find("dateEditEnd")).EditValue = new DateTime(2024, 10, 19, 2, 34, 0);
+                var button = find("btnCalculate");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+                for (var watch = Stopwatch.StartNew(); !button.Enabled && watch.Elapsed.TotalSeconds < 30; )
+                    Application.DoEvents();
+
+                var expected = AutographApi.GetAutographResult(1001, new DateRange(new DateTime(2024, 10, 17), new DateTime(2024, 10, 20)));
+                Assert.Equal(expected.Distance, _program.Resolve<MileagePresentationModel>().Items.Single().Distance, 6);
+            }
         }
     }
 }

@@ -126,7 +126,10 @@ namespace IxtaRia.DXWinApp.Controls
             if (_hasCars)
             {
                 _logPresentationModel.Init(carList);
-                _logPresentationModel.FilterByGroup();
+                // The selection's conditions, narrowed by the filters that the two boxes show.
+                var selection = _logPresentationModel.FilterByGroup().ToList();
+                _logPresentationModel.FilterBy();
+                _logPresentationModel.Items = _logPresentationModel.Items.Where(selection.Contains).ToList();
             }
             else
             {
@@ -146,10 +149,7 @@ namespace IxtaRia.DXWinApp.Controls
         {
             _logPresentationModel.NotificationSelectedIndex = comboBoxNotification.SelectedIndex;
             _logPresentationModel.CriterionSelectedIndex = comboBoxCriterion.SelectedIndex;
-            if (_hasCars)
-            {
-                _logPresentationModel.FilterBy();
-            }
+            LoadLog();
         }
 
         private void gridLog_CellClick(object sender, DataGridViewCellEventArgs e)

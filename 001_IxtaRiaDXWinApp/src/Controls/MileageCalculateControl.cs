@@ -36,7 +36,7 @@ namespace IxtaRia.DXWinApp.Controls
 
             _mileagePresentationModel.InitializeDateRange();
             dateEditStart.EditValue = _mileagePresentationModel.StartTime.Date;
-            dateEditEnd.EditValue = _mileagePresentationModel.EndTime;
+            dateEditEnd.EditValue = _mileagePresentationModel.EndTime.Date;
         }
 
         private void MileageCalculateControl_Disposed(object sender, EventArgs e)
@@ -54,7 +54,8 @@ namespace IxtaRia.DXWinApp.Controls
                 return;
             }
             _mileagePresentationModel.StartTime = (DateTime)dateEditStart.EditValue;
-            _mileagePresentationModel.EndTime = (DateTime)dateEditEnd.EditValue;
+            // The chosen end date counts as a whole day.
+            _mileagePresentationModel.EndTime = ((DateTime)dateEditEnd.EditValue).Date.AddDays(1);
             // Groups carry no device: only the ticked vehicles are calculated.
             _mileagePresentationModel.InitializeCarList(_checkedCarPresentationModel.CheckedCarList.Where(c => !c.IsGroup));
             var mileageList = _mileagePresentationModel.LoadRangeTime();

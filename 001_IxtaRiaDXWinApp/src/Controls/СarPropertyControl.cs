@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraEditors;
 using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
@@ -25,9 +26,12 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "SelectedItem")
+            // The list is read again after a rename, a move or a new group: the selected car's
+            // current values are those in it.
+            if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
-                var car = _carPresentationModel.SelectedItem;
+                var selected = _carPresentationModel.SelectedItem;
+                var car = selected == null ? null : _carPresentationModel.Items.FirstOrDefault(c => c.CarId == selected.CarId);
                 // A copy of the values, so the grid shows them and changes nothing in the tree.
                 propertyGridCar.SelectedObject = car == null ? null : new
                 {

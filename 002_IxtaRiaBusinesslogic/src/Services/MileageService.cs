@@ -235,6 +235,7 @@ namespace IxtaRia.Businesslogic.Services
                     var mileageForDecade = FindMileagesFromDataBase(car,decadeRange);
                     if (mileageForDecade != null)
                     {
+                        autographResult = new AutographResult();
                         yield return mileageForDecade;
                         continue;
                     }
@@ -246,8 +247,8 @@ namespace IxtaRia.Businesslogic.Services
                     // first range, where autographResult is still a fresh AutographResult.
                     decadeResult.DeltaDistance = CalculateDeltaDistance(car.CarDevice, autographResult.EndRegTime, decadeResult.StartRegTime);
                     // Keeps the chain going: the next decade's gap is measured from this decade's
-                    // end time. A decade served from the cache does not update it, so the gap
-                    // after a cached decade is taken from the last range fetched from the server.
+                    // end time. A decade served from the cache keeps no end time, so no gap is
+                    // measured after it and its distance is not counted again.
                     autographResult = decadeResult;
                    
                     var mileage = new MileageForDecade
