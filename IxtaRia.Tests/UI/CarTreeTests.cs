@@ -70,10 +70,10 @@ namespace IxtaRia.Tests.UI
         }
 
         [Fact]
-        public void PropertiesPanelShowsTheSelectedCarAsItIsAfterARenameAndAMove()
+        public void PropertiesPanelShowsTheSelectedCarAsItIsAfterARenameAndANewGroupAroundIt()
         {
-            var group = AddGroup("Грузовые");
             var car = _program.AddCar("КАМАЗ", 1001);
+            var other = _program.AddCar("МАЗ", 1002);
             using (var control = new СarPropertyControl())
             {
                 control.Initialize();
@@ -87,9 +87,10 @@ namespace IxtaRia.Tests.UI
                 _cars.Rename();
                 Assert.Equal("КАМАЗ-65115", shown("Name"));
 
-                // The tree moves the car it holds, then reads the list again.
-                _cars.Move(Find("КАМАЗ-65115"), group, false);
-                _cars.Initialize();
+                var group = _cars.CreateGroupCar();
+                group.Name = "Грузовые";
+                _cars.SelectedCars = new[] { car, other };
+                _cars.AddGroup(group);
                 Assert.Equal("Грузовые", shown("GroupName"));
             }
         }

@@ -469,6 +469,8 @@ namespace IxtaRia.DXWinApp.Controls
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             treeListCar.RefreshDataSource();
+            // The moved cars changed in place: the panels that follow the selection show them again.
+            _carPresentationModel.SelectedItem = _carPresentationModel.SelectedItem;
         }
 
         private void treeListCar_DragLeave(object sender, EventArgs e)
