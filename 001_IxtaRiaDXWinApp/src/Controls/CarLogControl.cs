@@ -126,15 +126,22 @@ namespace IxtaRia.DXWinApp.Controls
             if (_hasCars)
             {
                 _logPresentationModel.Init(carList);
-                // The selection's conditions, narrowed by the filters that the two boxes show.
-                var selection = _logPresentationModel.FilterByGroup().ToList();
-                _logPresentationModel.FilterBy();
-                _logPresentationModel.Items = _logPresentationModel.Items.Where(selection.Contains).ToList();
+                FilterLog();
             }
             else
             {
                 _logPresentationModel.Items = new TechnicalCondition[0];
             }
+        }
+
+        /// <summary>
+        /// The selection's conditions, narrowed by the filters that the two boxes show.
+        /// </summary>
+        private void FilterLog()
+        {
+            var selection = _logPresentationModel.FilterByGroup().ToList();
+            _logPresentationModel.FilterBy();
+            _logPresentationModel.Items = _logPresentationModel.Items.Where(selection.Contains).ToList();
         }
 
         private void _logPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -149,7 +156,10 @@ namespace IxtaRia.DXWinApp.Controls
         {
             _logPresentationModel.NotificationSelectedIndex = comboBoxNotification.SelectedIndex;
             _logPresentationModel.CriterionSelectedIndex = comboBoxCriterion.SelectedIndex;
-            LoadLog();
+            if (_hasCars)
+            {
+                FilterLog();
+            }
         }
 
         private void gridLog_CellClick(object sender, DataGridViewCellEventArgs e)
