@@ -4,9 +4,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IxtaRia.AGAccessLayer;
+using IxtaRia.Businesslogic.Repositories;
 using IxtaRia.DomainModel;
 using IxtaRia.DXWinApp.Controls;
 using IxtaRia.DXWinApp.PresentationModels;
+using IxtaRia.Infrastructure;
 using Xunit;
 
 namespace IxtaRia.Tests.UI
@@ -70,15 +72,25 @@ namespace IxtaRia.Tests.UI
         }
 
         [Fact]
-        public void PropertiesPanelShowsTheSelectedCarAsItIsAfterARenameAndANewGroupAroundIt()
+        public void PanelsShowTheSelectedCarAsItIsAfterARenameAndANewGroupAroundIt()
         {
             var car = _program.AddCar("КАМАЗ", 1001);
             var other = _program.AddCar("МАЗ", 1002);
+            using (var uow = _program.Resolve<IUnitOfWorkFactory>().Create())
+            {
+                _program.Resolve<TechnicalConditionRepository>().Add(new TechnicalCondition { Car = car, UpdateTime = DateTime.Today });
+                uow.Commit();
+            }
             using (var control = new СarPropertyControl())
+            using (var conditions = new CarConditionControl())
+            using (var log = new CarLogControl())
             {
                 control.Initialize();
+                conditions.Initialize();
+                log.Initialize();
                 var grid = (DevExpress.XtraVerticalGrid.PropertyGridControl)control.Controls.Find("propertyGridCar", true).Single();
                 Func<string, object> shown = name => grid.SelectedObject.GetType().GetProperty(name).GetValue(grid.SelectedObject);
+                var logRows = ((DataGridView)log.Controls.Find("gridLog", true).Single()).Rows;
 
                 _cars.SelectedItem = car;
                 Assert.Equal(1001, shown("CarDevice"));
@@ -86,12 +98,21 @@ namespace IxtaRia.Tests.UI
                 car.Name = "КАМАЗ-65115";
                 _cars.Rename();
                 Assert.Equal("КАМАЗ-65115", shown("Name"));
+                Assert.Equal("ТС: КАМАЗ-65115", conditions.Controls.Find("labelControlCar", true).Single().Text);
+                Assert.Equal("КАМАЗ-65115", logRows[0].Cells[1].Value);
 
                 var group = _cars.CreateGroupCar();
                 group.Name = "Грузовые";
                 _cars.SelectedCars = new[] { car, other };
                 _cars.AddGroup(group);
                 Assert.Equal("Грузовые", shown("GroupName"));
+
+                // CarListControl hands on its binding's current car, the deleted one, as the selection.
+                _cars.SelectedItem = other;
+                _cars.SelectedCars = new[] { other };
+                _cars.Delete();
+                _cars.SelectedItem = other;
+                Assert.Equal("ТС: ", conditions.Controls.Find("labelControlCar", true).Single().Text);
             }
         }
 

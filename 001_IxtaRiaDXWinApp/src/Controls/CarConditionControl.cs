@@ -40,9 +40,12 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "SelectedItem")
+            // The list is read again after a rename, a new group or a delete: the selected car is
+            // shown as it now stands in it, and a deleted one not at all.
+            if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
-                ShowCar(_carPresentationModel.SelectedItem);
+                var selected = _carPresentationModel.SelectedItem;
+                ShowCar(selected == null ? null : _carPresentationModel.GetCarById(selected));
             }
         }
 

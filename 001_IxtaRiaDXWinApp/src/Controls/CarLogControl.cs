@@ -107,7 +107,9 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "SelectedItem")
+            // A rename, a new group or a delete reads the car list again: the log shows the cars
+            // as they now stand.
+            if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
                 LoadLog();
             }

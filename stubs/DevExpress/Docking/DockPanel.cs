@@ -64,7 +64,7 @@ namespace DevExpress.XtraBars.Docking
 
         public DockPanel ActiveChild
         {
-            get { return _activeChild != null && _activeChild.Parent == this ? _activeChild : ShownChildren.FirstOrDefault(); }
+            get { return _activeChild != null && _activeChild.Parent == this && _activeChild.Shown ? _activeChild : ShownChildren.FirstOrDefault(); }
             set { _activeChild = value; PerformLayout(); Invalidate(); }
         }
 
