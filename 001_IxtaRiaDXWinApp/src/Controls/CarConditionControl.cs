@@ -33,15 +33,14 @@ namespace IxtaRia.DXWinApp.Controls
 
             _carPresentationModel.PropertyChanged += _carPresentationModel_PropertyChanged;
             SettingsManager.Settings.PropertyChanged += Settings_PropertyChanged;
-            _technicalConditionPM.OnSave += _technicalConditionPM_Refresh;
-            _technicalConditionPM.OnDelete += _technicalConditionPM_Refresh;
             ShowCar(_carPresentationModel.SelectedItem);
         }
 
         private void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // The list is read again after a rename, a new group or a delete: the selected car is
-            // shown as it now stands in it, and a deleted one not at all.
+            // The list is read again after a rename, a new group or a delete, and after a condition
+            // is saved or deleted (CarListControl): the selected car is shown as it now stands in
+            // it, and a deleted one not at all.
             if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
                 var selected = _carPresentationModel.SelectedItem;
@@ -66,11 +65,6 @@ namespace IxtaRia.DXWinApp.Controls
             {
                 SetDefaultNotifications();
             }
-        }
-
-        private void _technicalConditionPM_Refresh(object sender, EventArgs e)
-        {
-            LoadConditions();
         }
 
         private void ShowCar(Car car)

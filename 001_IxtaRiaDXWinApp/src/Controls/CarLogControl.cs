@@ -39,12 +39,8 @@ namespace IxtaRia.DXWinApp.Controls
         {
             _logPresentationModel = IoC.Resolve<LogPresentationModel>();
             _carPresentationModel = IoC.Resolve<CarPresentationModel>();
-            var technicalConditionPresentationModel = IoC.Resolve<TechnicalConditionPresentationModel>();
 
             _carPresentationModel.PropertyChanged += _carPresentationModel_PropertyChanged;
-            // A condition saved, deleted or inspected elsewhere is shown at once.
-            technicalConditionPresentationModel.OnSave += (s, e) => LoadLog();
-            technicalConditionPresentationModel.OnDelete += (s, e) => LoadLog();
             _logPresentationModel.PropertyChanged += _logPresentationModel_PropertyChanged;
             _logPresentationModel.UpdateService.UpdateProgress += UpdateService_UpdateProgress;
             _logPresentationModel.UpdateService.UpdateApplying += UpdateService_UpdateApplying;
@@ -107,8 +103,8 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void _carPresentationModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // A rename, a new group or a delete reads the car list again: the log shows the cars
-            // as they now stand.
+            // A rename, a new group or a delete reads the car list again, and so does a condition
+            // saved, deleted or inspected (CarListControl): the log shows them as they now stand.
             if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
                 LoadLog();

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Linq;
 using DevExpress.XtraEditors;
 using IxtaRia.DXWinApp.Infrastructure;
 using IxtaRia.DXWinApp.PresentationModels;
@@ -31,7 +30,7 @@ namespace IxtaRia.DXWinApp.Controls
             if (e.PropertyName == "SelectedItem" || e.PropertyName == "ItemsChange")
             {
                 var selected = _carPresentationModel.SelectedItem;
-                var car = selected == null ? null : _carPresentationModel.Items.FirstOrDefault(c => c.CarId == selected.CarId);
+                var car = selected == null ? null : _carPresentationModel.GetCarById(selected);
                 // A copy of the values, so the grid shows them and changes nothing in the tree.
                 propertyGridCar.SelectedObject = car == null ? null : new
                 {
