@@ -272,9 +272,8 @@ namespace IxtaRia.DXWinApp
         private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            var window = new AboutDialog();
-
-            window.ShowDialog();
+            using (var window = new AboutDialog())
+                window.ShowDialog();
         }
        
         private void barButtonUpdateAutograph_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

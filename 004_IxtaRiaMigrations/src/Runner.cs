@@ -20,6 +20,8 @@ namespace IxtaRia.Migrations
         {
             var migrator = Migrate(connectionString);
             migrator.MigrateUp();
+            // Closes the processor's connection, so the database file is not held open.
+            migrator.Processor.Dispose();
         }
 
         /// <summary>
@@ -37,6 +39,7 @@ namespace IxtaRia.Migrations
             migrator.VersionLoader.UpdateVersionInfo(2013081001); //Fix ID and CarID
             migrator.VersionLoader.UpdateVersionInfo(2013081601); //Is Template
             migrator.VersionLoader.UpdateVersionInfo(2014062001); //Hours criteria type
+            migrator.Processor.Dispose();
         }
 
         #endregion

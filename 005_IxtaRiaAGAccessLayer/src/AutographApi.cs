@@ -96,61 +96,70 @@ namespace IxtaRia.AGAccessLayer
 		{
 			return TaskEx.Run(() =>
 			{
-				// ToList reads the whole listing inside this task so the cursor moves are not
-				// spread over other threads.
-				return GetCarDeviceList().ToList();
+				// ToList reads the whole listing inside this task, under the shared object's lock,
+				// so the cursor moves are not spread over other threads.
+				lock (_autoGraph)
+					return GetCarDeviceList().ToList();
 			});
 		}
 
 		public event AutographEvents.TaskExecuteEventHandler DistanceComputedTask;
 		public double GetCarDistance(int carDevice, DateTime startTime, DateTime endTime)
 		{
-			try
+			lock (_autoGraph)
 			{
-				// Dates go out as day.month.year with 24-hour time; a failed calculation is
-				// ignored and the trip count below decides the result.
-				_autoGraph.WaitForComputing("*", carDevice, startTime.ToString("dd.MM.yyyy HH:mm:ss"), endTime.ToString("dd.MM.yyyy HH:mm:ss"), "GSM", 0);
+				try
+				{
+					// Dates go out as day.month.year with 24-hour time; a failed calculation gives 0
+					// and raises no event, so no earlier calculation's trip is read.
+					_autoGraph.WaitForComputing("*", carDevice, startTime.ToString("dd.MM.yyyy HH:mm:ss"), endTime.ToString("dd.MM.yyyy HH:mm:ss"), "GSM", 0);
+				}
+				catch (Exception)
+				{
+					return 0;
+				}
+
+				if (_autoGraph.TripsNum > 0)
+				{
+					// Only the first trip is read; 0 is returned when there are no trips.
+					_autoGraph.TripIndex = 1;
+
+					if (DistanceComputedTask != null)
+						DistanceComputedTask(this, new AutographEvents.TaskExecuteEventArgs(_autoGraph.TripDistance));
+
+					return _autoGraph.TripDistance;
+				}
+
+				return 0;
 			}
-			catch (Exception)
-			{
-			}
-
-			if (_autoGraph.TripsNum > 0)
-			{
-				// Only the first trip is read; 0 is returned when there are no trips.
-				_autoGraph.TripIndex = 1;
-
-				if (DistanceComputedTask != null)
-					DistanceComputedTask(this, new AutographEvents.TaskExecuteEventArgs(_autoGraph.TripDistance));
-
-				return _autoGraph.TripDistance;
-			}
-
-			return 0;
 		}
 
 		public event AutographEvents.TaskExecuteEventHandler HoursComputedTask;
 		public double GetMotoHours(int carDevice, DateTime startTime, DateTime endTime)
 		{
-			try
+			lock (_autoGraph)
 			{
-				_autoGraph.WaitForComputing("*", carDevice, startTime.ToString("dd.MM.yyyy HH:mm:ss"), endTime.ToString("dd.MM.yyyy HH:mm:ss"), "GSM", 0);
+				try
+				{
+					_autoGraph.WaitForComputing("*", carDevice, startTime.ToString("dd.MM.yyyy HH:mm:ss"), endTime.ToString("dd.MM.yyyy HH:mm:ss"), "GSM", 0);
+				}
+				catch (Exception)
+				{
+					return 0;
+				}
+
+				if (_autoGraph.TripsNum > 0)
+				{
+					_autoGraph.TripIndex = 1;
+
+					if (HoursComputedTask != null)
+						HoursComputedTask(this, new AutographEvents.TaskExecuteEventArgs(_autoGraph.TripMotor1Hours));
+
+					return _autoGraph.TripMotor1Hours;
+				}
+
+				return 0;
 			}
-			catch (Exception)
-			{
-			}
-
-			if (_autoGraph.TripsNum > 0)
-			{
-				_autoGraph.TripIndex = 1;
-
-				if (HoursComputedTask != null)
-					HoursComputedTask(this, new AutographEvents.TaskExecuteEventArgs(_autoGraph.TripMotor1Hours));
-
-				return _autoGraph.TripMotor1Hours;
-			}
-
-			return 0;
 		}
 
 		public static Task<double> GetCarDistanceAsync(int carDevice, DateTime startTime, DateTime endTime)
@@ -166,6 +175,7 @@ namespace IxtaRia.AGAccessLayer
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 
 					if (_autoGraph.TripsNum > 0)
@@ -191,6 +201,7 @@ namespace IxtaRia.AGAccessLayer
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 
 					if (_autoGraph.TripsNum > 0)
@@ -229,6 +240,7 @@ namespace IxtaRia.AGAccessLayer
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 
 				if (_autoGraph.TripsNum > 0)
@@ -266,6 +278,7 @@ namespace IxtaRia.AGAccessLayer
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 
 					if (_autoGraph.TripsNum > 0)
@@ -286,19 +299,24 @@ namespace IxtaRia.AGAccessLayer
 
 			int _carIndex, _carGroupIndex;
 
-			var resultSearchCar = GetCarAndGroupIndex(car.CarDevice, out _carIndex, out _carGroupIndex);
+			// The search and the reads keep the shared object's lock, so no other thread moves
+			// the cursor between them.
+			lock (_autoGraph)
+			{
+				var resultSearchCar = GetCarAndGroupIndex(car.CarDevice, out _carIndex, out _carGroupIndex);
 
-			if (!resultSearchCar)
-				return null;
+				if (!resultSearchCar)
+					return null;
 
-			// Re-selects the car found by the search before reading its last time; null when the
-			// car is not found or the time does not parse.
-			_autoGraph.CarIndex = _carIndex;
-			_autoGraph.GroupIndex = _carGroupIndex;
-			var boolResult = DateTime.TryParse(_autoGraph.CarLastTime, out lastDate);
+				// Re-selects the car found by the search before reading its last time; null when
+				// the car is not found or the time does not parse.
+				_autoGraph.CarIndex = _carIndex;
+				_autoGraph.GroupIndex = _carGroupIndex;
+				var boolResult = DateTime.TryParse(_autoGraph.CarLastTime, out lastDate);
 
-			if (boolResult)
-				result = lastDate;
+				if (boolResult)
+					result = lastDate;
+			}
 
 			return result;
 		}
@@ -307,15 +325,18 @@ namespace IxtaRia.AGAccessLayer
 		{
 			int _carIndex, _carGroupIndex;
 
-			var resultSearchCar = GetCarAndGroupIndex(carDevice, out _carIndex, out _carGroupIndex);
+			lock (_autoGraph)
+			{
+				var resultSearchCar = GetCarAndGroupIndex(carDevice, out _carIndex, out _carGroupIndex);
 
-			if (!resultSearchCar)
-				return null;
+				if (!resultSearchCar)
+					return null;
 
-			_autoGraph.CarIndex = _carIndex;
-			_autoGraph.GroupIndex = _carGroupIndex;
+				_autoGraph.CarIndex = _carIndex;
+				_autoGraph.GroupIndex = _carGroupIndex;
 
-			return new PNT(_autoGraph.CarLatitude, _autoGraph.CarLongitude);
+				return new PNT(_autoGraph.CarLatitude, _autoGraph.CarLongitude);
+			}
 		}
 
 		/// <summary>

@@ -54,6 +54,10 @@ namespace IxtaRia.AGAccessLayer
 		/// <param name="task">задача</param>
 		public void EnqueueTask(ICommand task)
 		{
+			// After Dispose the worker is gone and the wait handle closed: the task is not run.
+			if (disposed)
+				return;
+
 			lock (_locker)
 			{
 				_tasks.Enqueue(task);

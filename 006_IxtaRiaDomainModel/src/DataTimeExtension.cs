@@ -13,8 +13,8 @@ namespace IxtaRia.DomainModel
 
         public static DateTime GetEndOfDay(this DateTime date)
         {
-            // The last argument is milliseconds, so the result is 23:59:59.059.
-            return new DateTime(date.Year, date.Month, date.Day, 23, 59, 59, 59);
+            // The last argument is milliseconds, so the result is 23:59:59.999.
+            return new DateTime(date.Year, date.Month, date.Day, 23, 59, 59, 999);
         }
 
         public static DateTime GetStartOfNextDay(this DateTime date)

@@ -135,6 +135,10 @@ namespace IxtaRia.Tests.Businesslogic
             var end = new DateTime(2024, 10, 27);
             Assert.Equal(Since(1001, start, end).Distance, await _mileageService.GetDistanceAsync(start, end, kamaz), 6);
             Assert.Equal(2, _mileageService.GetCacheSizeByCar(kamaz));
+
+            // A stop asked for when no run is fetching does not cut the next run short.
+            _mileageService.StopProcess();
+            Assert.Equal(Since(1001, start, end).Distance, await _mileageService.GetDistanceAsync(start, end, kamaz), 6);
         }
     }
 }

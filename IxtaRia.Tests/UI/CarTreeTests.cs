@@ -56,6 +56,36 @@ namespace IxtaRia.Tests.UI
             Assert.Equal(_cars.RootCar.CarId, group.ParentId);
             Assert.True(_cars.IsCarExist(_cars.CreateCar(1001)));
             Assert.True(_cars.IsGroupExist(new Car { Name = "Грузовые" }));
+
+            // With nothing selected the car goes under the root too.
+            _cars.SelectedItem = null;
+            var other = _cars.CreateCar(1002);
+            other.Name = "МАЗ";
+            _cars.AddCar(other);
+            Assert.Equal(_cars.RootCar.CarId, Find("МАЗ").ParentId);
+        }
+
+        [Fact]
+        public void ASecondTopLevelNodeGoesUnderANewRootAndNestedGroupsKeepTheirParents()
+        {
+            var group = AddGroup("Грузовые");
+            var inner = AddGroup("Самосвалы");
+            Assert.True(_cars.Move(inner, group, false));
+            var oldRoot = _cars.RootCar;
+            using (var uow = _program.Resolve<IUnitOfWorkFactory>().Create())
+            {
+                _program.Resolve<CarRepository>().Add(new Car { Name = "КАМАЗ", CarId = Guid.NewGuid(), AutographData = new AutographCarData() });
+                uow.Commit();
+            }
+
+            _cars.Initialize();
+
+            Assert.Equal(new[] { "[Все]" }, _cars.Items.Where(c => c.ParentId == Guid.Empty).Select(c => c.Name));
+            Assert.Same(_cars.Items.Single(c => c.ParentId == Guid.Empty), _cars.RootCar);
+            Assert.Equal(_cars.RootCar.CarId, Find("КАМАЗ").ParentId);
+            Assert.Equal(_cars.RootCar.CarId, _cars.Items.Single(c => c.Id == oldRoot.Id).ParentId);
+            Assert.Equal(group.CarId, Find("Самосвалы").ParentId);
+            Assert.Equal(oldRoot.CarId, Find("Грузовые").ParentId);
         }
 
         [Fact]
@@ -212,6 +242,18 @@ namespace IxtaRia.Tests.UI
                 closer.Stop();
 
                 Assert.Equal(group.Name, refused);
+                Assert.Equal(count, _cars.Items.Count());
+            }
+
+            using (var autographList = new AutographCarListControl())
+            {
+                autographList.Initialize();
+                Action<string> handle = name => typeof(AutographCarListControl).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(autographList, new object[] { null, null });
+                // "Переместить пустую группу" with nothing selected in the AutoGRAPH tree adds nothing.
+                handle("treeListAutographCar_SelectionChanged");
+                var count = _cars.Items.Count();
+                handle("barButtonItemMoveOnlyName_ItemClick");
                 Assert.Equal(count, _cars.Items.Count());
             }
         }

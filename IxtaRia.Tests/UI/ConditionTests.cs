@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using IxtaRia.DomainModel;
 using IxtaRia.DXWinApp;
 using IxtaRia.DXWinApp.Controls;
+using IxtaRia.DXWinApp.Dialogs;
 using IxtaRia.DXWinApp.PresentationModels;
 using Xunit;
 
@@ -93,6 +97,53 @@ namespace IxtaRia.Tests.UI
         }
 
         [Fact]
+        public void ConditionOfAGroupMadeAroundTwoCarsIsCopiedToBoth()
+        {
+            var cars = _program.Resolve<CarPresentationModel>();
+            var group = cars.CreateGroupCar();
+            group.Name = "Грузовые";
+            cars.SelectedCars = new[] { _first, _second };
+            cars.AddGroup(group);
+
+            _conditions.Add(cars.Items.Single(c => c.Name == "Грузовые"));
+            FillWizard(new CarParameter { Name = "Замена масла", Status = CarParameterStatus.Constant }, false);
+            _conditions.Save();
+
+            Assert.Equal(15000, ConditionOf(_first, "Замена масла").DistanceCriterion.Interval);
+            Assert.Equal(15000, ConditionOf(_second, "Замена масла").DistanceCriterion.Interval);
+        }
+
+        [Fact]
+        public void ClearedParameterOrTemplateLookupChoosesNothing()
+        {
+            _conditions.Add(_first);
+            SettingsManager.LoadCarParameters();
+            using (var dialog = new AddTechnicalConditionDialog("Добавление", _conditions))
+            {
+                // OK with the list's lookup cleared keeps the dialog open and saves nothing.
+                ((LookUpEdit)dialog.Controls.Find("lookUpCarParameter", true).Single()).EditValue = null;
+                dialog.DialogResult = DialogResult.OK;
+                var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                typeof(AddTechnicalConditionDialog).GetMethod("AddTechnicalConditionDialog_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dialog, new object[] { dialog, closing });
+                Assert.True(closing.Cancel);
+                Assert.Empty(_conditions.GetConditionByCarId(_first));
+            }
+            FillWizard(new CarParameter { Name = "Замена масла", Status = CarParameterStatus.Constant }, false);
+            _conditions.CreateTemplate();
+            _conditions.Save();
+            _conditions.Add(_second);
+            using (var wizard = new AddTechnicalConditionWizard(_conditions))
+            {
+                // The template page's lookup (the parameter page's control has one of that name too).
+                var lookUp = (LookUpEdit)typeof(AddTechnicalConditionWizard).GetField("lookUpCarParameter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+                lookUp.EditValue = Guid.NewGuid();
+                lookUp.EditValue = null;
+                Assert.Null(_conditions.CurrentTemplate);
+            }
+        }
+
+        [Fact]
         public void EditChangesTheParameterAndRemovesACriterionOfOneCarOnly()
         {
             AddForBothCars("Замена масла");
@@ -145,9 +196,22 @@ namespace IxtaRia.Tests.UI
             _conditions.Save();
             Assert.Equal(15000, ConditionOf(_second, "Замена масла").DistanceCriterion.Interval);
 
+            // The template edited and cancelled, then saved, on the wizard's page of a two-car entry.
+            _conditions.AddForManyCar(new[] { _first, _second });
+            _conditions.CurrentTemplate = _conditions.Templates.Single();
+            _conditions.LoadTemplate();
+            foreach (var save in new[] { false, true })
+            {
+                _conditions.SelectedItem = _conditions.CurrentTemplate;
+                if (save) _conditions.Save(); else _conditions.Cancel();
+                _conditions.LoadTemplate();
+            }
+            _conditions.Save();
+            Assert.All(new[] { _first, _second }, car => Assert.Equal(2, _conditions.GetConditionByCarId(car).Count()));
+
             _conditions.DeleteTemplate();
             Assert.Empty(_conditions.Templates);
-            Assert.Single(_conditions.GetConditionByCarId(_second));
+            Assert.Equal(2, _conditions.GetConditionByCarId(_second).Count());
         }
 
         [Fact]

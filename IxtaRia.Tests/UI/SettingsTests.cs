@@ -67,6 +67,14 @@ namespace IxtaRia.Tests.UI
             Assert.Equal(21, SettingsManager.Settings.DefaultTimeNotificaion.Warning);
             Assert.Equal(5, SettingsManager.Settings.DefaultTimeNotificaion.Error);
             Assert.Equal("points.txt", SettingsManager.Settings.CheckPointFilePath);
+
+            // A second save without a reload writes nothing again, the delete neither.
+            parameters.SelectedItem = parameters.CarConstantParameterList.Single();
+            parameters.Delete(true);
+            parameters.Save(true);
+            parameters.Save(true);
+            parameters.Initialize();
+            Assert.Empty(parameters.Items);
         }
 
         [Fact]

@@ -22,6 +22,7 @@ namespace IxtaRia.DXWinApp.Controls
         private CarPresentationModel _carPresentationModel;
         private List<BarGroup> _barGroupItems;
         IEnumerable<AutographCar> _dragCarList;
+        bool _rowPressed;
         /// <summary>
         /// Only clicks on a row's parts count; headers and empty space neither capture a selection
         /// nor open the menu.
@@ -60,6 +61,9 @@ namespace IxtaRia.DXWinApp.Controls
                 // Reset drops the previous group items so the "move to group" submenu lists only
                 // the groups in the current fleet list.
                 barButtonMoveTo.Reset();
+                // The previous group items leave the bar manager with their handlers.
+                if (_barGroupItems != null)
+                    _barGroupItems.ForEach(x => { barManagerAllCar.Items.Remove(x.BarItem); x.BarItem.Dispose(); });
                 _barGroupItems =
                     _carPresentationModel.Items.Where(c => c.IsGroup).
                     Select(p => new BarGroup{BarItem = new BarButtonItem(barManagerAllCar, p.Name), GroupCar = p}).ToList();
@@ -109,7 +113,9 @@ namespace IxtaRia.DXWinApp.Controls
         private void treeListAutographCar_MouseDown(object sender, MouseEventArgs e)
         {
             TreeListHitInfo hitInfo = treeListAutographCar.CalcHitInfo(new Point(e.X, e.Y));
-            if (_hitValues.Any(h => h == hitInfo.HitInfoType))
+            // Only a press on a row can start a drag.
+            _rowPressed = _hitValues.Any(h => h == hitInfo.HitInfoType);
+            if (_rowPressed)
             {
                 // Select is lazy, so the list is re-read from the tree's current Selection each
                 // time it is enumerated, not frozen at this click.
@@ -119,9 +125,9 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void treeListAutographCar_MouseMove(object sender, MouseEventArgs e)
         {
-            if (_dragCarList == null || e.Button != MouseButtons.Left) return;
-            // Any mouse move with the left button held starts a copy-only drag of the current
-            // selection once a row has been clicked.
+            if (_dragCarList == null || !_rowPressed || e.Button != MouseButtons.Left) return;
+            // A mouse move with the left button held, pressed on a row, starts a copy-only drag of
+            // the current selection.
             treeListAutographCar.DoDragDrop(new DragObject(_dragCarList),DragDropEffects.Copy);
         }
 
@@ -199,7 +205,7 @@ namespace IxtaRia.DXWinApp.Controls
         {
             // Only the first selected record is used, and it is added only if it is a group.
             var carGroup = _dragCarList.FirstOrDefault();
-            if (carGroup.IsGroup)
+            if (carGroup != null && carGroup.IsGroup)
             {
                 _carPresentationModel.AddAutographCarGroup(carGroup, _carPresentationModel.RootCar);
             }

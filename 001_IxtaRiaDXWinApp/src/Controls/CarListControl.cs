@@ -205,8 +205,8 @@ namespace IxtaRia.DXWinApp.Controls
                 {
                     // A vehicle matches by CarDevice and a group matches by Name, so a group and a
                     // vehicle never match each other. Only the first match is marked.
-                    AutographCar find = autobgraphCarList.Find(t => t.CarDevice == n.CarDevice && !t.IsGroup
-                                                                    || t.Name == n.Name && t.IsGroup);
+                    AutographCar find = autobgraphCarList.Find(t => t.CarDevice == n.CarDevice && !t.IsGroup && !n.IsGroup
+                                                                    || t.Name == n.Name && t.IsGroup && n.IsGroup);
                     if (find != null)
                     {
 

@@ -33,6 +33,7 @@ namespace IxtaRia.DXWinApp.Dialogs
         {
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule1 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule2 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AddTechnicalConditionDialog));
             radioButton1 = new System.Windows.Forms.RadioButton();
             radioButton2 = new System.Windows.Forms.RadioButton();
@@ -41,7 +42,7 @@ namespace IxtaRia.DXWinApp.Dialogs
             this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
             this.textEditParameterName = new DevExpress.XtraEditors.TextEdit();
             this.lookUpCarParameter = new DevExpress.XtraEditors.LookUpEdit();
-            this.bindingSourceCarParameter = new System.Windows.Forms.BindingSource();
+            this.bindingSourceCarParameter = new System.Windows.Forms.BindingSource(this.components);
             this.panelOptional = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -55,7 +56,7 @@ namespace IxtaRia.DXWinApp.Dialogs
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnCANCEL = new DevExpress.XtraEditors.SimpleButton();
             this.groupControlCarParameter = new DevExpress.XtraEditors.GroupControl();
-            this.technicalConditionBindingSource = new System.Windows.Forms.BindingSource();
+            this.technicalConditionBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.checkEditTimeCriteria = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditDistanceCriteria = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditHoursCriteria = new DevExpress.XtraEditors.CheckEdit();
@@ -65,9 +66,10 @@ namespace IxtaRia.DXWinApp.Dialogs
             this.DistanceLimitValue = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.DistanceInitialTime = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider();
+            this.components.Add(this.dxValidationProvider1);
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnDistanceUpdate = new DevExpress.XtraEditors.SimpleButton();
-            this.imageCollection1 = new DevExpress.Utils.ImageCollection();
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.labelControlDistanceLastUpdate = new DevExpress.XtraEditors.LabelControl();
             this.panelControlHours = new DevExpress.XtraEditors.PanelControl();
             this.btnHoursUpdate = new DevExpress.XtraEditors.SimpleButton();

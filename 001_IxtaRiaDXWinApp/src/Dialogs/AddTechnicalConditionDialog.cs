@@ -219,6 +219,12 @@ namespace IxtaRia.DXWinApp.Dialogs
                     }
                 else
                 {
+                    // A cleared lookup holds no parameter: the dialog stays open for a choice.
+                    if (lookUpCarParameter.EditValue == null)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                     // EditValue is cast to Guid. The constructor always sets it, to Guid.Empty
                     // when the active list is empty. In that case OK is disabled while in list
                     // mode.

@@ -154,16 +154,16 @@ namespace IxtaRia.DXWinApp.Dialogs
 
 	    private void lookUpCarParameter_EditValueChanged(object sender, EventArgs e)
 	    {
-	    	// EditValue must hold a Guid here, since the cast unboxes it. A Guid matching no
-	    	// template leaves CurrentTemplate null.
-	    	_technicalConditionPM.CurrentTemplate = _technicalConditionPM.Templates.FirstOrDefault(p=>p.Id == (Guid) lookUpCarParameter.EditValue);
+	    	// A cleared lookup (null) or a Guid matching no template leaves CurrentTemplate null.
+	    	_technicalConditionPM.CurrentTemplate = _technicalConditionPM.Templates.FirstOrDefault(p=>p.Id.Equals(lookUpCarParameter.EditValue));
             LoadTemplate();
 	    }
 
 		private void btnAddTemplateCriteria_Click(object sender, EventArgs e)
 		{
 			// Runs modally. Criteria are reloaded however the dialog was closed.
-			new EditCriterionDialog(_technicalConditionPM).ShowDialog();
+			using (var dialog = new EditCriterionDialog(_technicalConditionPM))
+				dialog.ShowDialog();
 			LoadCriteria();
 		}
 
@@ -206,7 +206,8 @@ namespace IxtaRia.DXWinApp.Dialogs
 				// SelectedItem is pointed at the template so the edit dialog works on it, and the
 				// vehicle is captured first so it can be put back afterwards.
 				_technicalConditionPM.SelectedItem = _technicalConditionPM.CurrentTemplate;
-				new EditTechnicalConditionDialog(_technicalConditionPM).ShowDialog();
+				using (var dialog = new EditTechnicalConditionDialog(_technicalConditionPM))
+					dialog.ShowDialog();
 				parameterBindingSource.DataSource =
 					_technicalConditionPM.Templates.Select(p => new IxtaRia.Infrastructure.Utils.Dictionary<Guid, string>(p.Id, p.Parameter.Name)).ToList();
 				LoadTemplate();

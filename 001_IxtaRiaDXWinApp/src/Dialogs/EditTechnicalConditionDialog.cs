@@ -85,8 +85,8 @@ namespace IxtaRia.DXWinApp.Dialogs
 
         private void buttonParameterEdit_Click(object sender, EventArgs e)
         {
-            var editParamDialog = new EditParameterDialog(_technicalConditionPresentationModel);
-            editParamDialog.ShowDialog();
+            using (var editParamDialog = new EditParameterDialog(_technicalConditionPresentationModel))
+                editParamDialog.ShowDialog();
             // The child dialog may replace the model's Parameter object, so the binding source is
             // pointed at it again rather than relying on the old reference.
             bindingSourceCurrentParameter.DataSource = _technicalConditionPresentationModel.Parameter;
@@ -95,8 +95,8 @@ namespace IxtaRia.DXWinApp.Dialogs
 
         private void btnAddCriteria_Click(object sender, EventArgs e)
         {
-            var editCriterionDialog = new EditCriterionDialog(_technicalConditionPresentationModel);
-            editCriterionDialog.ShowDialog();
+            using (var editCriterionDialog = new EditCriterionDialog(_technicalConditionPresentationModel))
+                editCriterionDialog.ShowDialog();
             // Reloaded whatever the child dialog returned, so criteria added there appear at once.
             LoadCriteria();
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 using IxtaRia.Businesslogic.Network;
 
@@ -30,17 +31,18 @@ namespace IxtaRia.DXWinApp.Dialogs
             {
                 MailToAddress = "support@mail.example",
                 MailFromAddress = "sender@mail.example",
-                UseSsl = false,
-                Username = "sender@mail.example",
-                Password = "<password>",
+                UseSsl = true,
+                // The mail account comes from the program's .config file, not from the program.
+                Username = ConfigurationManager.AppSettings["SupportMailUsername"],
+                Password = ConfigurationManager.AppSettings["SupportMailPassword"],
                 ServerName = "smtp.mastermail.ru",
-                ServerPort = 25,
+                ServerPort = 587,
                 WriteAsFile = false,
                 FileLocation = "Logs"
             };
 
-            // Email settings are fixed in code; changing the support address or server means
-            // editing this initializer.
+            // The addresses and the server are fixed in code; changing them means editing this
+            // initializer. The login and the report go encrypted (STARTTLS on the submission port).
             _emailErrorProcessor = new EmailErrorProcessor(_supportEmailSetting);
         }
 

@@ -97,6 +97,10 @@ namespace IxtaRia.DXWinApp.PresentationModels
                     unitOfWork.Commit();
                 }
             }
+
+            // Everything is stored now: the remaining entries start again as unchanged, so a later
+            // Save writes only the changes made after this one.
+            this.CarParameterList = this.Items.Select(p => new RepoEntity<CarParameter>{ Entity = p, State = RepoEntityState.State_Unchanged }).ToList();
         }
 
         public void Add()

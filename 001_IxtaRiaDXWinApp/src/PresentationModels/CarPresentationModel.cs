@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IxtaRia.Businesslogic;
 using System.Linq.Expressions;
+using System.Runtime.ExceptionServices;
 using IxtaRia.Businesslogic.Repositories;
 using IxtaRia.DomainModel;
 using IxtaRia.Infrastructure;
@@ -76,19 +77,25 @@ namespace IxtaRia.DXWinApp.PresentationModels
         {
             if (Items.Any())
             {
-                // Only groups are moved below; a parentless plain car stays parentless, so the
-                // tree can still have more than one top-level node afterwards.
+                // Only the top-level nodes are moved below, so nested groups keep their parents
+                // and the new root is the one top-level node afterwards.
                 if (Items.Count(c => c.ParentId == Guid.Empty) > 1)
                 {
                     RootCar = CreateRootCar();
 
-                    var groupList = Items.Where(p => p.IsGroup);
+                    var groupList = Items.Where(p => p.ParentId == Guid.Empty).ToList();
 
                     foreach (var car in groupList)
                     {
-                        // state is false here, so each group becomes a direct child of the new
+                        // state is false here, so each node becomes a direct child of the new
                         // root rather than a sibling of it.
                         Move(car, RootCar, false);
+                    }
+
+                    // The list is read again, so Initialize finds the new root in it.
+                    using (_unitOfWorkFactory.Create())
+                    {
+                        Items = _carRepository.All().ToList();
                     }
                 }
                 return;
@@ -145,11 +152,13 @@ namespace IxtaRia.DXWinApp.PresentationModels
         }
 
         /// <summary>
-        /// Groups are deleted with their whole subtree; failures deleting a single car are
-        /// swallowed so the rest of the selection is still processed.
+        /// Groups are deleted with their whole subtree; a failure deleting a single car is kept
+        /// until the rest of the selection is processed, then thrown to the caller.
         /// </summary>
         public void Delete()
         {
+            Exception failure = null;
+
             if (OnLongOperationBegin != null)
             {
                 OnLongOperationBegin(this, new MessageEventArgs());
@@ -166,8 +175,9 @@ namespace IxtaRia.DXWinApp.PresentationModels
                 {
                     DeleteCar(car);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failure = failure ?? ex;
                 }
             }
 
@@ -175,6 +185,9 @@ namespace IxtaRia.DXWinApp.PresentationModels
             {
                 OnLongOperationEnd(this, new MessageEventArgs());
             }
+
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         /// <summary>
@@ -262,6 +275,9 @@ namespace IxtaRia.DXWinApp.PresentationModels
             {
                 carGroup.ParentId = cars.First().ParentId;
                 _carRepository.Add(carGroup);
+                // As in the single group's save: the tree key is the persisted Id, which its
+                // members' ParentId and the repository's child lookups use.
+                carGroup.CarId = carGroup.Id;
 
                 foreach (var car in cars)
                 {
@@ -333,6 +349,12 @@ namespace IxtaRia.DXWinApp.PresentationModels
                     // parent.
                     car.ParentId = SelectedItem.IsGroup ? SelectedItem.CarId : SelectedItem.ParentId;
                     car.GroupName = SelectedItem.IsGroup ? SelectedItem.Name : SelectedItem.GroupName;
+                }
+                else
+                {
+                    // With nothing selected the car goes under the root, as with the root selected.
+                    car.ParentId = RootCar.CarId;
+                    car.GroupName = RootCar.Name;
                 }
 
                 _carRepository.Add(car);
@@ -449,11 +471,11 @@ namespace IxtaRia.DXWinApp.PresentationModels
                     continue;
                 }
 
+                // Children are looked up by the group's CarId as it was before CheckCarGuid could
+                // replace it, the key that their ParentId holds in AutographCarList.
+                var groupCarId = autographGroupCar.CarId;
                 var group = AddAutographCar(autographGroupCar, destGroupCar);
-                // Children are looked up by the group's CarId, which was already checked against
-                // loaded items, so AutographCarList must hold the same objects with their original
-                // parent keys.
-                var list = AutographCarList.Where(c => c.ParentId == autographGroupCar.CarId);
+                var list = AutographCarList.Where(c => c.ParentId == groupCarId);
                 AddAutographList(list, group);
             }
         }

@@ -88,11 +88,11 @@ namespace IxtaRia.DXWinApp.PresentationModels
                     uow.Commit();
                 }
 
-                // Reloads all conditions rather than those for currentCarList, and FilteredLogList
-                // keeps the pre-delete list.
+                // Reloads the conditions of currentCarList, as above, without the deleted ones.
                 using (_unitOfWorkFactory.Create())
                 {
-                    LogList = _technicalConditionRepository.All().ToList();
+                    LogList = _technicalConditionRepository.GetMainConditionsByCarList(currentCarList);
+                    FilteredLogList = LogList;
                     Items = LogList;
                 }
             }

@@ -93,8 +93,9 @@ namespace IxtaRia.DXWinApp.PresentationModels
         {
             // The multi-car path keeps one shared parameter and clears pending criterion deletions
             // in one unit of work first, so every per-car copy below refers to the already saved
-            // parameter.
-            if (this._createForManyCar)
+            // parameter. A template edited during the entry (the wizard's template page) is saved
+            // by itself, and the entry keeps its cars.
+            if (this._createForManyCar && !this.SelectedItem.IsTemplate)
             {
                 using (var uow = _unitOfWorkFactory.Create())
                 {
@@ -180,7 +181,8 @@ namespace IxtaRia.DXWinApp.PresentationModels
                         throw;
                     }
                 }
-                _selectedCars = null;
+                if (!this.SelectedItem.IsTemplate)
+                    _selectedCars = null;
                 // A template is not tied to a car, so there is no car list to reload and OnSave is
                 // not raised.
                 if (!this.SelectedItem.IsTemplate)
@@ -407,10 +409,13 @@ namespace IxtaRia.DXWinApp.PresentationModels
             this._timeCriterionManager.CleanRef();
             this._distanceCriterionManager.CleanRef();
             this._hoursCriterionManager.CleanRef();
-            _selectedCars = null;
+            // A template's edit cancelled during an entry leaves the entry's cars and mode as they
+            // are; the template is read back below.
+            if (!this.SelectedItem.IsTemplate)
+                _selectedCars = null;
             // In multi-car mode the edited item was never stored, so there is nothing to reload.
             // The model returns to single-car mode, as a save does.
-            if (this._createForManyCar)
+            if (this._createForManyCar && !this.SelectedItem.IsTemplate)
             {
                 this._createForManyCar = false;
                 return;

@@ -55,6 +55,9 @@ namespace IxtaRia.Businesslogic.Services
             // Reset before any early return, so RangeCount is 0 when there is no data for the car
             // or the period.
             RangeCount = 0;
+            // A stop asked for when no run was fetching is dropped here, so it cannot cut this
+            // run short.
+            Stop = false;
 
             if (realTimeRange is DateRange)
             {

@@ -5,11 +5,11 @@ namespace IxtaRia.DXWinApp.Utils.Extension
     public static class ObjectExtensions
     {
         /// <summary>
-        /// Convenience method to AutoMapper
+        /// Convenience method to AutoMapper: fills dest, or a new object when dest is null
         /// </summary>
         public static TDest MapTo<TSource, TDest>(this TSource source, TDest dest)
         {
-            return Mapper.Map<TSource, TDest>(source);
+            return Mapper.Map(source, dest);
         }
 
         /// <summary>
