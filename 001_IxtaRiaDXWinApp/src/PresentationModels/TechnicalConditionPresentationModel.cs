@@ -181,12 +181,11 @@ namespace IxtaRia.DXWinApp.PresentationModels
                         throw;
                     }
                 }
-                if (!this.SelectedItem.IsTemplate)
-                    _selectedCars = null;
                 // A template is not tied to a car, so there is no car list to reload and OnSave is
-                // not raised.
+                // not raised; the entry it was edited in keeps its cars.
                 if (!this.SelectedItem.IsTemplate)
                 {
+                    _selectedCars = null;
                     this.GetConditionByCarId();
                     if ((this.OnSave != null))
                     {
