@@ -8,7 +8,7 @@ namespace IxtaRia.DomainModel
         {
             // Steps back Day-1 days and keeps the time of day, so 15 March 10:30 becomes 1 March
             // 10:30.
-            return date.AddDays((double) -date.Day + 1);
+            return date.AddDays(-date.Day + 1);
         }
 
         public static DateTime GetEndOfDay(this DateTime date)
