@@ -17,8 +17,7 @@ namespace IxtaRia.DomainModel
             }
             // The file is decoded as code page 1251, not UTF-8.
             string fileContent = File.ReadAllText(filePath, Encoding.GetEncoding(1251));
-            var points = parser.Import(fileContent);
-            return points;
+            return parser.Import(fileContent);
         }
     }
 }
