@@ -68,7 +68,7 @@ namespace IxtaRia.AGAccessLayer
 		/// Leaves the cursor on the found car; on no match both outputs are 0 and the result is
 		/// false.
 		/// </summary>
-		public static bool GetCarAndGroupIndex(int carDevice, out int _carIndex, out int _carGroupIndex)
+		public static bool GetCarAndGroupIndex(int carDevice, out int carIndex, out int carGroupIndex)
 		{
 			for (int i = 1; i <= _autoGraph.GroupsNum; i++)
 			{
@@ -80,15 +80,15 @@ namespace IxtaRia.AGAccessLayer
 
 					if (_autoGraph.CarDevice == carDevice)
 					{
-						_carIndex = j;
-						_carGroupIndex = i;
+						carIndex = j;
+						carGroupIndex = i;
 						return true;
 					}
 				}
 			}
 
-			_carIndex = 0;
-			_carGroupIndex = 0;
+			carIndex = 0;
+			carGroupIndex = 0;
 			return false;
 		}
 
@@ -297,21 +297,21 @@ namespace IxtaRia.AGAccessLayer
 			DateTime? result = null;
 			DateTime lastDate;
 
-			int _carIndex, _carGroupIndex;
+			int carIndex, carGroupIndex;
 
 			// The search and the reads keep the shared object's lock, so no other thread moves
 			// the cursor between them.
 			lock (_autoGraph)
 			{
-				var resultSearchCar = GetCarAndGroupIndex(car.CarDevice, out _carIndex, out _carGroupIndex);
+				var resultSearchCar = GetCarAndGroupIndex(car.CarDevice, out carIndex, out carGroupIndex);
 
 				if (!resultSearchCar)
 					return null;
 
 				// Re-selects the car found by the search before reading its last time; null when
 				// the car is not found or the time does not parse.
-				_autoGraph.CarIndex = _carIndex;
-				_autoGraph.GroupIndex = _carGroupIndex;
+				_autoGraph.CarIndex = carIndex;
+				_autoGraph.GroupIndex = carGroupIndex;
 				var boolResult = DateTime.TryParse(_autoGraph.CarLastTime, out lastDate);
 
 				if (boolResult)
@@ -323,17 +323,17 @@ namespace IxtaRia.AGAccessLayer
 
 		public static PNT GetLastLocation(int carDevice)
 		{
-			int _carIndex, _carGroupIndex;
+			int carIndex, carGroupIndex;
 
 			lock (_autoGraph)
 			{
-				var resultSearchCar = GetCarAndGroupIndex(carDevice, out _carIndex, out _carGroupIndex);
+				var resultSearchCar = GetCarAndGroupIndex(carDevice, out carIndex, out carGroupIndex);
 
 				if (!resultSearchCar)
 					return null;
 
-				_autoGraph.CarIndex = _carIndex;
-				_autoGraph.GroupIndex = _carGroupIndex;
+				_autoGraph.CarIndex = carIndex;
+				_autoGraph.GroupIndex = carGroupIndex;
 
 				return new PNT(_autoGraph.CarLatitude, _autoGraph.CarLongitude);
 			}
