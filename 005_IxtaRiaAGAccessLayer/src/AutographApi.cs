@@ -312,9 +312,7 @@ namespace IxtaRia.AGAccessLayer
 				// the car is not found or the time does not parse.
 				_autoGraph.CarIndex = carIndex;
 				_autoGraph.GroupIndex = carGroupIndex;
-				var boolResult = DateTime.TryParse(_autoGraph.CarLastTime, out lastDate);
-
-				if (boolResult)
+				if (DateTime.TryParse(_autoGraph.CarLastTime, out lastDate))
 					result = lastDate;
 			}
 
