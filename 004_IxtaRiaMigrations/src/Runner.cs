@@ -18,7 +18,7 @@ namespace IxtaRia.Migrations
         /// </summary>
         public static void MigrateToLatest(string connectionString)
         {
-            var migrator = Migrate(connectionString);
+            var migrator = CreateRunner(connectionString);
             migrator.MigrateUp();
             // Closes the processor's connection, so the database file is not held open.
             migrator.Processor.Dispose();
@@ -30,7 +30,7 @@ namespace IxtaRia.Migrations
         /// </summary>
         public static void UpdateVersion(string connectionString)
         {
-            var migrator = Migrate(connectionString);
+            var migrator = CreateRunner(connectionString);
             migrator.VersionLoader.UpdateVersionInfo(2012111501); //Warning and Error
             migrator.VersionLoader.UpdateVersionInfo(2012111601); //Update Time in TechnicalCondition
             migrator.VersionLoader.UpdateVersionInfo(2012111901); //Prev Update Time in TechnicalCondition
@@ -45,13 +45,13 @@ namespace IxtaRia.Migrations
         #endregion
         #region Private methods
 
-        private static MigrationRunner Migrate(string connectionString)
+        private static MigrationRunner CreateRunner(string connectionString)
         {
             // No logger is added, so migration output is discarded.
             var asm = Assembly.GetExecutingAssembly();
             // PreviewOnly false makes the steps really run against the database.
             var options = new MigrationOptions { PreviewOnly = false, Timeout = 60 };
-            var runner = (MigrationRunner)new ServiceCollection()
+            return (MigrationRunner)new ServiceCollection()
                 .AddFluentMigratorCore()
                 .ConfigureRunner(rb => rb.AddSQLite().WithGlobalConnectionString(connectionString)
                     .ScanIn(asm).For.Migrations())
@@ -60,8 +60,6 @@ namespace IxtaRia.Migrations
                 .Configure<ProcessorOptions>(o => { o.PreviewOnly = options.PreviewOnly; o.Timeout = TimeSpan.FromSeconds(options.Timeout); })
                 .BuildServiceProvider(false)
                 .GetRequiredService<IMigrationRunner>();
-
-            return runner;
         }
 
         #endregion
