@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.Common;
 using IxtaRia.DomainModel;
 using NHibernate;
@@ -50,10 +49,8 @@ namespace IxtaRia.Data.Orm.NHibernateLayer.Maps
             // Either column being null yields a null value, not a partial period.
             if (year == null || num == null)
                 return null;
-            var intyear = (int)year;
-            var intnum = (int)num;
 
-            return new DecadeDateRange(intyear, intnum);
+            return new DecadeDateRange((int)year, (int)num);
         }
 
         public void NullSafeSet(DbCommand cmd, object value, int index, bool[] settable, ISessionImplementor session)
@@ -62,15 +59,15 @@ namespace IxtaRia.Data.Orm.NHibernateLayer.Maps
             // slots for this type.
             if (value == null)
             {
-                ((IDataParameter)cmd.Parameters[index]).Value = DBNull.Value;
-                ((IDataParameter)cmd.Parameters[index + 1]).Value = DBNull.Value;
+                cmd.Parameters[index].Value = DBNull.Value;
+                cmd.Parameters[index + 1].Value = DBNull.Value;
                 return;
             }
 
             var range = (DecadeDateRange)value;
 
-            ((IDataParameter)cmd.Parameters[index]).Value = range.Year;
-            ((IDataParameter)cmd.Parameters[index + 1]).Value = range.Number;
+            cmd.Parameters[index].Value = range.Year;
+            cmd.Parameters[index + 1].Value = range.Number;
         }
 
         public object DeepCopy(object value)
