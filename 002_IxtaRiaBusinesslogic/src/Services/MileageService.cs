@@ -203,7 +203,7 @@ namespace IxtaRia.Businesslogic.Services
         private IEnumerable<MileageForDateRange> GetEnumerator(RangeDateList rangeTimeList, Car car)
         {
             var autographResult = new AutographResult();
-            foreach (IDateRange<DateTime> dateRange in (IEnumerable<IDateRange<DateTime>>)rangeTimeList)
+            foreach (IDateRange<DateTime> dateRange in rangeTimeList)
             {
 
                 if (Progress != null)

@@ -25,8 +25,8 @@ namespace IxtaRia.Businesslogic.Services
                 // notification, so later calls see them as set values.
                 if (criterion.Notification.IsEmpty())
                 {
-                    criterion.Notification.Warning = ((TimeNotification)(object)DefaultNotification).Warning;
-                    criterion.Notification.Error = ((TimeNotification)(object)DefaultNotification).Error;
+                    criterion.Notification.Warning = ((TimeNotification)DefaultNotification).Warning;
+                    criterion.Notification.Error = ((TimeNotification)DefaultNotification).Error;
                 }
 
                 var notification = criterion.Notification;
