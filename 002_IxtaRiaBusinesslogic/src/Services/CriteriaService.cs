@@ -24,9 +24,9 @@ namespace IxtaRia.Businesslogic.Services
             if (ConditionList != null)
             {
                 // Matches by Id only, so two distinct instances with the same Id count as equal.
-                int d = ConditionList.FindIndex(c => c.Id == condition.Id);
+                int index = ConditionList.FindIndex(c => c.Id == condition.Id);
 
-                if (d != -1)
+                if (index != -1)
                     return true;
             }
             return false;

@@ -110,7 +110,7 @@ namespace IxtaRia.Businesslogic.Services
 
             // DeltaDistance is added to each entry so that the gaps between ranges count toward
             // the total.
-            return _mileageList.Sum(autographResult => autographResult.Distance + autographResult.DeltaDistance);
+            return _mileageList.Sum(mileage => mileage.Distance + mileage.DeltaDistance);
       
         }
 
@@ -147,10 +147,10 @@ namespace IxtaRia.Businesslogic.Services
 
                // The rows are read in one unit of work and deleted in a second, nested one that
                // commits the delete.
-               var MileageForDecadeForCar = _mileageRepository.FilterBy(m => m.Car.Id == car.Id).ToList();
+               var mileageForDecadeForCar = _mileageRepository.FilterBy(m => m.Car.Id == car.Id).ToList();
                 
                using(IUnitOfWork unitOfWork = _unitOfWorkFactory.Create()){
-                  _mileageRepository.Delete(MileageForDecadeForCar);
+                  _mileageRepository.Delete(mileageForDecadeForCar);
                   unitOfWork.Commit();
                }
             }
@@ -179,16 +179,16 @@ namespace IxtaRia.Businesslogic.Services
 
         public List<MileageForDecade> GetMileageDataByCar(Car car)
         {
-           List<MileageForDecade> dat;
+           List<MileageForDecade> mileages;
 
             using (_unitOfWorkFactory.Create())
             {
 
-              dat = _mileageRepository.FilterBy(c => c.Car.Id == car.Id).ToList();
+              mileages = _mileageRepository.FilterBy(c => c.Car.Id == car.Id).ToList();
 
 
             }
-            return dat;
+            return mileages;
         }
 
         private Task<List<MileageForDateRange>> GetAutographListResult(RangeDateList rangeTimeList, Car car)
