@@ -130,9 +130,9 @@ namespace IxtaRia.DXWinApp.Controls
             if (e.PropertyName == "CurrentCar")
             {
                 // Assumes the car and its node exist. A missing record would throw here.
-                Car c = _carPresentationModel.GetCarById(_logPresentationModel.CurrentCar.Car);
-                TreeListNode t = treeListCar.FindNodeByKeyID(c.CarId);
-                treeListCar.FocusedNode = t;
+                Car car = _carPresentationModel.GetCarById(_logPresentationModel.CurrentCar.Car);
+                TreeListNode node = treeListCar.FindNodeByKeyID(car.CarId);
+                treeListCar.FocusedNode = node;
             }
         }
 
@@ -142,7 +142,7 @@ namespace IxtaRia.DXWinApp.Controls
             {
                 // After the sync the flags have changed in place, so the tree needs a repaint to
                 // show them.
-                await SyncWithAutogpraphAsync();
+                await SyncWithAutographAsync();
                 treeListCar.RefreshDataSource();
             }
             if (e.PropertyName == "ItemsChange")
@@ -161,7 +161,7 @@ namespace IxtaRia.DXWinApp.Controls
                 // until a later SyncStatus change.
                 if (AutographApi.IsInitialize)
                 {
-                    await SyncWithAutogpraphAsync();
+                    await SyncWithAutographAsync();
                 }
 
                 // Detach the handler before swapping the data source, because rebinding moves
@@ -184,7 +184,7 @@ namespace IxtaRia.DXWinApp.Controls
         }
 
         //синхронизируем список с автографом
-        private Task SyncWithAutogpraphAsync()
+        private Task SyncWithAutographAsync()
         {
             // Runs on a pool thread and writes flags on shared model objects. Callers refresh the
             // tree after awaiting, not during the run.
@@ -192,10 +192,10 @@ namespace IxtaRia.DXWinApp.Controls
             {
                 var sw = new Stopwatch();
                 sw.Start();
-                var autobgraphCarList = _autographCarPresentationModel.Items.ToList();
+                var autographCarList = _autographCarPresentationModel.Items.ToList();
                 var carList = _carPresentationModel.Items.ToList();
 
-                autobgraphCarList.ForEach(item =>
+                autographCarList.ForEach(item =>
                 {
                     // Reset every status first, so entries that no vehicle matches in this pass
                     // stay at 0.
@@ -205,8 +205,8 @@ namespace IxtaRia.DXWinApp.Controls
                 {
                     // A vehicle matches by CarDevice and a group matches by Name, so a group and a
                     // vehicle never match each other. Only the first match is marked.
-                    AutographCar find = autobgraphCarList.Find(t => t.CarDevice == n.CarDevice && !t.IsGroup && !n.IsGroup
-                                                                    || t.Name == n.Name && t.IsGroup && n.IsGroup);
+                    AutographCar find = autographCarList.Find(t => t.CarDevice == n.CarDevice && !t.IsGroup && !n.IsGroup
+                                                                   || t.Name == n.Name && t.IsGroup && n.IsGroup);
                     if (find != null)
                     {
 
@@ -374,14 +374,14 @@ namespace IxtaRia.DXWinApp.Controls
         //картинка узла
         private void treeListCar_GetStateImage(object sender, GetStateImageEventArgs e)
         {
-            Car user = (Car)treeListCar.GetDataRecordByNode(e.Node);
-            if (user == null)
+            Car car = (Car)treeListCar.GetDataRecordByNode(e.Node);
+            if (car == null)
             {
                 return;
             }
 
             // Index 0 is the vehicle image and 1 is the folder image in imageCollection1.
-            e.NodeImageIndex = user.IsGroup ? 1 : 0;
+            e.NodeImageIndex = car.IsGroup ? 1 : 0;
         }
 
 
@@ -435,21 +435,21 @@ namespace IxtaRia.DXWinApp.Controls
                 if (hitInfo.HitInfoType == HitInfoType.Empty || targetNode != null)
                 {
                     var list = dragObject.DragData as IEnumerable<AutographCar>;
-                    var targeCar = treeListCar.GetDataRecordByNode(targetNode) as Car;
+                    var targetCar = treeListCar.GetDataRecordByNode(targetNode) as Car;
 
-                    // targeCar may be null here when the drop landed on empty space.
-                    _carPresentationModel.CopyToCarList(list, targeCar);
+                    // targetCar may be null here when the drop landed on empty space.
+                    _carPresentationModel.CopyToCarList(list, targetCar);
                 }
             }
             else
             {
-                var targeCar = treeListCar.GetDataRecordByNode(hitInfo.Node) as Car;
+                var targetCar = treeListCar.GetDataRecordByNode(hitInfo.Node) as Car;
                 // KeyState 4 means Shift was held when the drop happened. The resulting flag is
                 // passed to Move for every selected item.
-                bool des = e.KeyState == ShiftKeyState;
+                bool beside = e.KeyState == ShiftKeyState;
                 foreach (var selectedCar in _carPresentationModel.SelectedCars)
                 {
-                    _carPresentationModel.Move(selectedCar, targeCar, des);
+                    _carPresentationModel.Move(selectedCar, targetCar, beside);
                 }
 
                 // The worker only sleeps briefly. Its completion runs back on the UI thread, so
