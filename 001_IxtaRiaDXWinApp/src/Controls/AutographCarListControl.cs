@@ -196,8 +196,7 @@ namespace IxtaRia.DXWinApp.Controls
             var item = _barGroupItems.FirstOrDefault(x => x.BarItem == e.Item);
             if (item != null)
             {
-                var target = item.GroupCar;
-                _carPresentationModel.CopyToCarList(_dragCarList, target); 
+                _carPresentationModel.CopyToCarList(_dragCarList, item.GroupCar); 
             }
         }
 

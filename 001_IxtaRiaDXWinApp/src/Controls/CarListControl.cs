@@ -237,8 +237,7 @@ namespace IxtaRia.DXWinApp.Controls
 
         private void carBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
-            Car c = carBindingSource.Current as Car;
-            _carPresentationModel.SelectedItem = c;
+            _carPresentationModel.SelectedItem = carBindingSource.Current as Car;
         }
 
         //добавить ТС
