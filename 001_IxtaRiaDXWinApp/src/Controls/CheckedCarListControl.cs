@@ -19,16 +19,16 @@ namespace IxtaRia.DXWinApp.Controls
     
     internal class DragObject
     {
-        private IEnumerable<AutographCar> _carListList;
+        private IEnumerable<AutographCar> _dragCarList;
 
         public DragObject(IEnumerable<AutographCar> dragCarList)
         {
-            _carListList = dragCarList;
+            _dragCarList = dragCarList;
         }
 
         public object DragData
         {
-            get {return _carListList;}
+            get {return _dragCarList;}
         }
     }
 
