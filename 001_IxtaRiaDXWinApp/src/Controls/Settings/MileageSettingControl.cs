@@ -14,7 +14,7 @@ namespace IxtaRia.DXWinApp.Controls.Settings
     public partial class MileageSettingControl : XtraUserControl, IInitialization
     {
         /// <summary>
-        /// Assigned outside the shown code; the handlers below dereference it, so they assume it is
+        /// Assigned in Initialize; the handlers below dereference it, so they assume it is
         /// set before any click or check event arrives.
         /// </summary>
         private IxtaRia.DXWinApp.PresentationModels.MileagePresentationModel _mileagePresentationModel;
