@@ -67,7 +67,7 @@ namespace IxtaRia.DXWinApp
         /// </summary>
         private async Task MainBootstrap()
         {
-            await TaskEx.Run((Action) WaitBootThread);
+            await TaskEx.Run(WaitBootThread);
 
             SettingsManager.Settings.PropertyChanged += Settings_PropertyChanged;
         }
@@ -260,11 +260,9 @@ namespace IxtaRia.DXWinApp
 
         private async void barButtonAutograph_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var button = barButtonUpdateAutograph;
-
             // Both autograph buttons come here; the update button is enabled only when
             // synchronisation reports success.
-            button.Enabled = await autographCarListControl1.SyncWithAutograph();
+            barButtonUpdateAutograph.Enabled = await autographCarListControl1.SyncWithAutograph();
         }
 
       

@@ -35,14 +35,12 @@ namespace IxtaRia.DXWinApp
 
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs args)
         {
-            Exception ex = args.Exception;
-            ProcessException(ex);
+            ProcessException(args.Exception);
         }
 
         private static void currentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs args)
         {
-            Exception ex = args.ExceptionObject as Exception;
-            ProcessException(ex);
+            ProcessException(args.ExceptionObject as Exception);
         }
 
         private static void ProcessException(Exception e)
