@@ -62,10 +62,10 @@ namespace IxtaRia.DXWinApp.PresentationModels
                 return;
             // Only the first entry with the same CarDevice is changed. When none matches, nothing
             // happens.
-            var version = this.Items.FirstOrDefault(c => c.CarDevice == car.CarDevice);
-            if (version != null)
+            var autographCar = this.Items.FirstOrDefault(c => c.CarDevice == car.CarDevice);
+            if (autographCar != null)
             {
-                version.SyncStatus = 0;
+                autographCar.SyncStatus = 0;
             }
         }
     }

@@ -87,7 +87,7 @@ namespace IxtaRia.DXWinApp.PresentationModels
 
                     foreach (var car in groupList)
                     {
-                        // state is false here, so each node becomes a direct child of the new
+                        // asSibling is false here, so each node becomes a direct child of the new
                         // root rather than a sibling of it.
                         Move(car, RootCar, false);
                     }
@@ -375,23 +375,23 @@ namespace IxtaRia.DXWinApp.PresentationModels
         }
 
         /// <summary>
-        /// state true places moveCar beside destCar (same parent); false places it inside destCar.
+        /// asSibling true places moveCar beside destCar (same parent); false places it inside destCar.
         /// Returns false without saving when moving onto itself or beside the root, which has no
         /// parent.
         /// </summary>
-        public bool Move(Car moveCar, Car destCar, bool state)
+        public bool Move(Car moveCar, Car destCar, bool asSibling)
         {
-            bool rootCar = state && destCar.ParentId == Guid.Empty;
+            bool besideRoot = asSibling && destCar.ParentId == Guid.Empty;
 
-            if (rootCar || moveCar.CarId == destCar.CarId)
+            if (besideRoot || moveCar.CarId == destCar.CarId)
             {
                 return false;
             }
 
             using (var uow = _unitOfWorkFactory.Create())
             {
-                moveCar.ParentId = state ? destCar.ParentId : destCar.CarId;
-                moveCar.GroupName = state ? destCar.GroupName : destCar.Name;
+                moveCar.ParentId = asSibling ? destCar.ParentId : destCar.CarId;
+                moveCar.GroupName = asSibling ? destCar.GroupName : destCar.Name;
 
                 _carRepository.Update(moveCar);
                 uow.Commit();
@@ -463,8 +463,6 @@ namespace IxtaRia.DXWinApp.PresentationModels
                     continue;
                 }
 
-                var autographGroupCar = carMove;
-
                 if (carMove.SyncStatus == 1)
                 {
                     OnGroupExist(this, new MessageEventArgs(carMove.Name));
@@ -473,8 +471,8 @@ namespace IxtaRia.DXWinApp.PresentationModels
 
                 // Children are looked up by the group's CarId as it was before CheckCarGuid could
                 // replace it, the key that their ParentId holds in AutographCarList.
-                var groupCarId = autographGroupCar.CarId;
-                var group = AddAutographCar(autographGroupCar, destGroupCar);
+                var groupCarId = carMove.CarId;
+                var group = AddAutographCar(carMove, destGroupCar);
                 var list = AutographCarList.Where(c => c.ParentId == groupCarId);
                 AddAutographList(list, group);
             }
