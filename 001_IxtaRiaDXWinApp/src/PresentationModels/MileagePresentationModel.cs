@@ -140,8 +140,7 @@ namespace IxtaRia.DXWinApp.PresentationModels
 		/// </summary>
 		public void LoadResult()
 		{
-			var result = _updateService.ProcessedList;
-			Items = result;
+			Items = _updateService.ProcessedList;
 		}
 
 		/// <summary>

@@ -152,9 +152,8 @@ namespace IxtaRia.DXWinApp.PresentationModels
                         // the selection get one.
                         var childCarSelectedList =
                             (_selectedCars == null) ? childCarList : childCarList.Where(p => _selectedCars.Any(x => x.Id == p.Id));
-                        foreach (Car p in childCarSelectedList)
+                        foreach (Car car in childCarSelectedList)
                         {
-                            var car = p;
                             // Looking the child's earlier copy up by car and GroupId lets DeepCopy
                             // overwrite that record instead of adding a second copy for the same
                             // child on every save.
@@ -472,8 +471,7 @@ namespace IxtaRia.DXWinApp.PresentationModels
         /// </summary>
         public void Add(Car currentCar)
         {
-            var item = new TechnicalCondition {UpdateTime = DateTime.Now};
-            this.SelectedItem = item;
+            this.SelectedItem = new TechnicalCondition {UpdateTime = DateTime.Now};
             this.SelectedItem.Car = currentCar;
         }
         
@@ -493,8 +491,7 @@ namespace IxtaRia.DXWinApp.PresentationModels
                 this.Add(currentCar);
                 return;
             }
-            var item = new TechnicalCondition {UpdateTime = DateTime.Now};
-            this.SelectedItem = item;
+            this.SelectedItem = new TechnicalCondition {UpdateTime = DateTime.Now};
             this._createForManyCar = true;
         }
         

@@ -12,8 +12,7 @@ namespace IxtaRia.DXWinApp.Utils.Extension
         /// </summary>
         public static IEnumerable<T> GetControls<T>(this Control form, bool searchAllChildren) where T : class
         {
-            IEnumerable<Control> fits = GetControls(form, searchAllChildren);
-            return fits.OfType<T>();
+            return GetControls(form, searchAllChildren).OfType<T>();
         }
 
         /// <summary>
